@@ -29,6 +29,16 @@ namespace SYVILIA
         private static extern bool IsUserAnAdmin();
 
         /// <summary>
+        /// The user edition starts here, in the startup mode's zero value (GALVORIO03).
+        /// </summary>
+        [STAThread]
+        public static void Main()
+        {
+            GALVORIO02Main main = new GALVORIO02Main();
+            main.Start();
+        }
+
+        /// <summary>
         /// 開始
         /// </summary>
         protected void Start()
@@ -256,7 +266,7 @@ namespace SYVILIA
             else if (startupMode == GALVORIO02Utility.StartupMode.GALVORIO03)
             {
                 string model = GALVORIO02Utility.Model870.ToString("X4");
-                string destination = GALVORIO02Utility.Destination.EXP.ToString();
+                string resourceDestination = GALVORIO02Utility.Destination.EXP.ToString();
                 // A four-part name such as UserData_USA_0405 supplies the destination and the hex
                 // model. Otherwise EXP and Model870 as four hex digits are used.
                 if (!string.IsNullOrEmpty(filePath))
@@ -265,11 +275,11 @@ namespace SYVILIA
                     string[] parameters = fileName.Split('_');
                     if (parameters.Length == 4)
                     {
-                        destination = parameters[1];
+                        resourceDestination = parameters[1];
                         model = parameters[2];
                     }
                 }
-                string fileName2 = string.Format(GALVORIO02Resources.UserINIFileFormat, destination, model);
+                string fileName2 = string.Format(GALVORIO02Resources.UserINIFileFormat, resourceDestination, model);
                 ResourceManager manager = new ResourceManager(typeof(GALVORIO02Resources));
                 // If no resource has this name, the cast yields null and the MemoryStream
                 // constructor throws, which reaches the catch in Start.
