@@ -8,6 +8,71 @@ namespace SYVILIA
 	public partial class FormAdvancedDSCSetup : Form, IFormBase
 	{
 		/// <summary>
+		/// Set while Refresh fills the combo boxes, so the change handlers do not write back.
+		/// </summary>
+		private bool _Initializing = false;
+
+		public FormAdvancedDSCSetup()
+		{
+			_Initializing = true;
+			InitializeComponent();
+			// Each combo box lists its enum's member names in value order: Refresh selects a name and
+			// the change handlers parse it back.
+			comboBoxAdvancedSetupAllShipsCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallDistressEnable)));
+			comboBoxAdvancedSetupAllShipsCallDistressPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallDistressPower)));
+			comboBoxAdvancedSetupAllShipsCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallUrgencyEnable)));
+			comboBoxAdvancedSetupAllShipsCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallUrgencyPower)));
+			comboBoxAdvancedSetupAllShipsCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallSafetyEnable)));
+			comboBoxAdvancedSetupAllShipsCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallSafetyPower)));
+			comboBoxAdvancedSetupAllShipsCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallRoutineEnable)));
+			comboBoxAdvancedSetupAllShipsCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.ALLShipsCallRoutinePower)));
+			comboBoxAdvancedSetupIndividualCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallDistressEnable)));
+			comboBoxAdvancedSetupIndividualCallDistressPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallDistressPower)));
+			comboBoxAdvancedSetupIndividualCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallUrgencyEnable)));
+			comboBoxAdvancedSetupIndividualCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallUrgencyPower)));
+			comboBoxAdvancedSetupIndividualCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallSafetyEnable)));
+			comboBoxAdvancedSetupIndividualCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallSafetyPower)));
+			comboBoxAdvancedSetupIndividualCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallRoutineEnable)));
+			comboBoxAdvancedSetupIndividualCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualCallRoutinePower)));
+			comboBoxAdvancedSetupGroupCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallDistressEnable)));
+			comboBoxAdvancedSetupGroupCallDistressPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallDistressPower)));
+			comboBoxAdvancedSetupGroupCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallUrgencyEnable)));
+			comboBoxAdvancedSetupGroupCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallUrgencyPower)));
+			comboBoxAdvancedSetupGroupCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallSafetyEnable)));
+			comboBoxAdvancedSetupGroupCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallSafetyPower)));
+			comboBoxAdvancedSetupGroupCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallRoutineEnable)));
+			comboBoxAdvancedSetupGroupCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.GroupCallRoutinePower)));
+			comboBoxAdvancedSetupPositionRequestCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallDistressEnable)));
+			comboBoxAdvancedSetupPositionRequestCallDistressPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallDistressPower)));
+			comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallUrgencyEnable)));
+			comboBoxAdvancedSetupPositionRequestCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallUrgencyPower)));
+			comboBoxAdvancedSetupPositionRequestCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallSafetyEnable)));
+			comboBoxAdvancedSetupPositionRequestCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallSafetyPower)));
+			comboBoxAdvancedSetupPositionRequestCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallRoutineEnable)));
+			comboBoxAdvancedSetupPositionRequestCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionRequestCallRoutinePower)));
+			comboBoxAdvancedSetupPositionReportCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallDistressEnable)));
+			comboBoxAdvancedSetupPositionReportCallDistressPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallDistressPower)));
+			comboBoxAdvancedSetupPositionReportCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallUrgencyEnable)));
+			comboBoxAdvancedSetupPositionReportCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallUrgencyPower)));
+			comboBoxAdvancedSetupPositionReportCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallSafetyEnable)));
+			comboBoxAdvancedSetupPositionReportCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallSafetyPower)));
+			comboBoxAdvancedSetupPositionReportCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallRoutineEnable)));
+			comboBoxAdvancedSetupPositionReportCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReportCallRoutinePower)));
+			comboBoxAdvancedSetupTestCallDistressEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallDistressEnable)));
+			comboBoxAdvancedSetupTestCallDistressPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallDistressPower)));
+			comboBoxAdvancedSetupTestCallUrgencyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallUrgencyEnable)));
+			comboBoxAdvancedSetupTestCallUrgencyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallUrgencyPower)));
+			comboBoxAdvancedSetupTestCallSafetyEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallSafetyEnable)));
+			comboBoxAdvancedSetupTestCallSafetyPower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallSafetyPower)));
+			comboBoxAdvancedSetupTestCallRoutineEnable.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallRoutineEnable)));
+			comboBoxAdvancedSetupTestCallRoutinePower.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.TestCallRoutinePower)));
+			comboBoxAdvancedSetupIndividualReplyMenu.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualReplyMenu)));
+			comboBoxAdvancedSetupIndividualACKMenu.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.IndividualACKMenu)));
+			comboBoxAdvancedSetupPOSRequestMenu.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PositionReplyMenu)));
+			_Initializing = false;
+		}
+
+		/// <summary>
 		/// Reads every call-type and priority pair in a fixed order: all ships, individual, group,
 		/// position request, position report, then test, each with distress, urgency, safety and
 		/// routine, and for each one Enable before Power. Every pair uses the same

@@ -1,0 +1,38 @@
+namespace SYVILIA
+{
+    partial class FormAboutVersion
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // FormAboutVersion
+            // 
+            this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.ClientSize = new System.Drawing.Size(360, 160);
+            this.Name = "FormAboutVersion";
+            this.Text = "FormAboutVersion";
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+    }
+}
