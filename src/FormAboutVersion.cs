@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SYVILIA
@@ -12,6 +13,10 @@ namespace SYVILIA
         public FormAboutVersion()
         {
             InitializeComponent();
+            // The name is the main window's caption; the version is the one built into the
+            // program's assembly.
+            this.labelAboutVersionName.Text = GALVORIO02Utility.CaptionStart;
+            this.labelAboutVersionVersion.Text = "Version " + typeof(FormAboutVersion).Assembly.GetName().Version.ToString();
         }
     }
 }

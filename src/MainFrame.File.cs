@@ -500,6 +500,7 @@ namespace SYVILIA
         {
             ToolStripMenuItem item = sender as ToolStripMenuItem;
             var tag = (int)item.Tag;
+            changeModel(tag);
         }
         private Boolean changeModel(int modelCode)
         {
@@ -559,8 +560,11 @@ namespace SYVILIA
                 bool check = item.Checked;
                 foreach (ToolStripMenuItem listitem in this.toolStripMenuItemDestination.DropDownItems)
                 {
+                    if (listitem.Checked)
+                    {
+                        preItem = listitem;
+                    }
                     listitem.Checked = false;
-                    preItem = listitem;
                 }
                 item.Checked = true;
                 if (!changeModelAndDestination())

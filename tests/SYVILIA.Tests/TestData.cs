@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Reflection.Emit;
 using Xunit;
 
 // The program keeps its data in statics (GALVORIO02Utility.GetDataManager), so tests run one at a time.
@@ -19,6 +20,18 @@ namespace SYVILIA.Tests
             // What GALVORIO02Main.Start sets before it creates the first DataManager.
             GALVORIO02Utility.ModelList = new List<int> { GALVORIO02Utility.Model870 };
             GALVORIO02Utility.DestinationList = new List<string> { "EXP", "USA" };
+            // The program finds its folder through the entry assembly, which a test domain lacks:
+            // running an empty program from the test folder makes that the entry assembly.
+            if (Assembly.GetEntryAssembly() == null)
+            {
+                AssemblyBuilder entry = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("TestEntry"), AssemblyBuilderAccess.Save, AppDomain.CurrentDomain.BaseDirectory);
+                MethodBuilder main = entry.DefineDynamicModule("TestEntry", "TestEntry.exe").DefineType("Program").DefineMethod("Main", MethodAttributes.Static, null, null);
+                main.GetILGenerator().Emit(OpCodes.Ret);
+                ((TypeBuilder)main.DeclaringType).CreateType();
+                entry.SetEntryPoint(main);
+                entry.Save("TestEntry.exe");
+                AppDomain.CurrentDomain.ExecuteAssembly(ProgramFile("TestEntry.exe"));
+            }
         }
 
         /// <summary>
