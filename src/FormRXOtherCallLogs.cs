@@ -22,10 +22,35 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// Reloads the page from the current DataManager: one row per log entry, with the columns
+        /// and numbering of the DSC log print (PrintFormat.GetDSCLogDataString), in the screen
+        /// texts that keep their line breaks.
         /// </summary>
         public override void Refresh()
         {
+            _Initializing = true;
+
+            DataManager dataManager = GALVORIO02Utility.GetDataManager();
+            List<RXOtherCallLogData> logs = (List<RXOtherCallLogData>)dataManager.GetData(DataManager.DataManagerID.RXOtherCallLogs);
+            List<string[]> rows = new List<string[]>();
+            for (int i = 0; i < logs.Count; i++)
+            {
+                RXOtherCallLogData log = logs[i];
+                rows.Add(new string[] {
+                    log.Index.ToString(),
+                    (i + 1).ToString("D3"),
+                    log.GetDateTimeUIString(),
+                    log.GetCallString(),
+                    log.GetCategoryString(),
+                    log.GetCallingMMSIString(),
+                    log.GetTelec1String(),
+                    log.GetPositionCHString(),
+                    log.GetPositionTimeString(),
+                    log.GetStatusString() });
+            }
+            FormDSCLogData.FillLogGrid(this.dataGridViewRXOtherCallLogs, rows, this.textBoxRXOtherCallLogsNumber, GALVORIO02Utility.MaxRXOtherCallDataCount, "D3", this.buttonRXOtherCallLogsDELETE);
+
+            _Initializing = false;
             base.Refresh();
         }
 
@@ -46,6 +71,53 @@ namespace SYVILIA
         public void ActivateForm()
         {
             this.Focus();
+        }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Deletes the selected log entries after asking.
+        /// </summary>
+        private void buttonRXOtherCallLogsDELETE_Click(object sender, EventArgs e)
+        {
+            FormDSCLogData.DeleteSelectedLogs(this, this.dataGridViewRXOtherCallLogs, this.columnRXOtherCallLogsIndex, GALVORIO02Resources.CaptionRXOtherCallLogs,
+                (dataManager, indexList) => dataManager.DeleteRXOtherCallLogData(indexList));
+        }
+
+        /// <summary>
+        /// Delete is enabled while at least one row is selected.
+        /// </summary>
+        private void dataGridViewRXOtherCallLogs_SelectionChanged(object sender, EventArgs e)
+        {
+            if (_Initializing)
+                return;
+            this.buttonRXOtherCallLogsDELETE.Enabled = (this.dataGridViewRXOtherCallLogs.SelectedRows.Count > 0);
+        }
+
+        /// <summary>
+        /// Shows the help of the log list in the status bar.
+        /// </summary>
+        private void dataGridViewRXOtherCallLogs_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status57);
+        }
+
+        /// <summary>
+        /// Shows the help of the Delete button in the status bar.
+        /// </summary>
+        private void buttonRXOtherCallLogsDELETE_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status58);
+        }
+
+        /// <summary>
+        /// The count box is read-only.
+        /// </summary>
+        private void textBoxRXOtherCallLogsNumber_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status12);
         }
 
         #endregion
