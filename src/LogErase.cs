@@ -66,6 +66,16 @@ namespace SYVILIA
         }
 
         /// <summary>
+        /// Runs the handshake (Handshake) on a port that another job opens and closes, judging
+        /// the replies that reach its DataReceived.
+        /// </summary>
+        internal LogErase(SerialManager serialManager) : this((string)null)
+        {
+            _serialManager = serialManager;
+            _serialManager.DataReceived += new SerialManager.ReceivedNotifyEventHandler(_serialManager_DataReceived);
+        }
+
+        /// <summary>
         /// ログデータ削除処理用バックグラウンドワーカー
         /// </summary>
         /// <param name="sender"></param>
@@ -80,51 +90,13 @@ namespace SYVILIA
 
                 e.Result = null;  //結果情報
 
-                // These three are sent once with no reply checking, before the checked handshake
-                // steps.
-                _serialManager.SendSerial(SerialManager.SendCommand.CharCode50h);
-                _serialManager.SendSerial(SerialManager.SendCommand.CharCode30h);
-                _serialManager.SendSerial(SerialManager.SendCommand.StartCP);
-
-                // Each step must succeed before the next. Error and Processing (no reply in time)
-                // produce different messages naming the command that failed.
-                SerialStatus ret = sendSerial(SerialManager.SendCommand.Sync);
-                if (ret == SerialStatus.Error)
+                e.Result = Handshake();
+                if (e.Result != null)
                 {
-                    e.Result = string.Format(GALVORIO02Resources.Dialog00_04, _currentCommand);
-                    return;
-                }
-                else if (ret == SerialStatus.Processing)
-                {
-                    e.Result = string.Format(GALVORIO02Resources.Dialog00_12, _currentCommand);
                     return;
                 }
 
-                ret = sendSerial(SerialManager.SendCommand.Sync);
-                if (ret == SerialStatus.Error)
-                {
-                    e.Result = string.Format(GALVORIO02Resources.Dialog00_04, _currentCommand);
-                    return;
-                }
-                else if (ret == SerialStatus.Processing)
-                {
-                    e.Result = string.Format(GALVORIO02Resources.Dialog00_12, _currentCommand);
-                    return;
-                }
-
-                ret = sendCheckStatusSerial();
-                if (ret == SerialStatus.Error)
-                {
-                    e.Result = string.Format(GALVORIO02Resources.Dialog00_04, _currentCommand);
-                    return;
-                }
-                else if (ret == SerialStatus.Processing)
-                {
-                    e.Result = string.Format(GALVORIO02Resources.Dialog00_12, _currentCommand);
-                    return;
-                }
-
-                ret = sendSerial(SerialManager.SendCommand.EraseLog);
+                SerialStatus ret = sendSerial(SerialManager.SendCommand.EraseLog);
                 if (ret == SerialStatus.Error)
                 {
                     // A failed erase shows its own message rather than the generic communication
@@ -152,6 +124,53 @@ namespace SYVILIA
                     e.Result = GALVORIO02Resources.Dialog02_05;
                 }
             }
+        }
+
+        /// <summary>
+        /// The session handshake that every exchange with the radio starts with. Returns null when
+        /// the radio is ready, else the message naming the command that failed.
+        /// </summary>
+        internal string Handshake()
+        {
+            // These three are sent once with no reply checking, before the checked handshake
+            // steps.
+            _serialManager.SendSerial(SerialManager.SendCommand.CharCode50h);
+            _serialManager.SendSerial(SerialManager.SendCommand.CharCode30h);
+            _serialManager.SendSerial(SerialManager.SendCommand.StartCP);
+
+            // Each step must succeed before the next. Error and Processing (no reply in time)
+            // produce different messages naming the command that failed.
+            SerialStatus ret = sendSerial(SerialManager.SendCommand.Sync);
+            if (ret == SerialStatus.Error)
+            {
+                return string.Format(GALVORIO02Resources.Dialog00_04, _currentCommand);
+            }
+            else if (ret == SerialStatus.Processing)
+            {
+                return string.Format(GALVORIO02Resources.Dialog00_12, _currentCommand);
+            }
+
+            ret = sendSerial(SerialManager.SendCommand.Sync);
+            if (ret == SerialStatus.Error)
+            {
+                return string.Format(GALVORIO02Resources.Dialog00_04, _currentCommand);
+            }
+            else if (ret == SerialStatus.Processing)
+            {
+                return string.Format(GALVORIO02Resources.Dialog00_12, _currentCommand);
+            }
+
+            ret = sendCheckStatusSerial();
+            if (ret == SerialStatus.Error)
+            {
+                return string.Format(GALVORIO02Resources.Dialog00_04, _currentCommand);
+            }
+            else if (ret == SerialStatus.Processing)
+            {
+                return string.Format(GALVORIO02Resources.Dialog00_12, _currentCommand);
+            }
+
+            return null;
         }
 
         /// <summary>

@@ -347,12 +347,12 @@ namespace SYVILIA
                 uint32Lat += (UInt32)(Convert.ToByte(latData.Substring(6, 2), 16)) * 0x1000000;
                 // The 32 bits are read as an IEEE single: exponent bits 23-30 with bias 127. For
                 // example, "00003442" gives 0x42340000, so the exponent is 132-127=5 (×32) and the
-                // mantissa is about 1.406, giving about 45.0.
+                // mantissa is 1 + 0x340000/2^23 = 1.40625, giving 45.0.
                 double exponent = (uint32Lat >> 23) & 0xff;
                 exponent = exponent - 127;
                 exponent = Math.Pow(2, exponent);
                 double mantissa = uint32Lat & 0x7fffff;
-                mantissa = 1 + mantissa / 0x7fffff;
+                mantissa = 1 + mantissa / 0x800000;
                 p.Latitude = mantissa * exponent;
                 // The sign comes from the first hex digit of the most significant byte, which is
                 // the last byte in the text. A digit of 8 or more means bit 31 is set.
@@ -371,7 +371,7 @@ namespace SYVILIA
                 exponent = exponent - 127;
                 exponent = Math.Pow(2, exponent);
                 mantissa = uint32Lon & 0x7fffff;
-                mantissa = 1 + mantissa / 0x7fffff;
+                mantissa = 1 + mantissa / 0x800000;
                 p.Longitude = mantissa * exponent;
                 bloat = Convert.ToByte(lonData.PadLeft(8, '0').Substring(6, 1), 16);
                 if (bloat >= 8)
