@@ -2,17 +2,6 @@ namespace SYVILIA
 {
     partial class FormGroupDirectory
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
@@ -21,10 +10,6 @@ namespace SYVILIA
             // 
             // FormGroupDirectory
             // 
-            this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(540, 390);
             this.Name = "FormGroupDirectory";
             this.Text = "FormGroupDirectory";
             this.ResumeLayout(false);

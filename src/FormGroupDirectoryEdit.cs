@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SYVILIA
@@ -7,60 +6,54 @@ namespace SYVILIA
     /// <summary>
     /// Edits one group directory entry.
     /// </summary>
-    public partial class FormGroupDirectoryEdit : Form, IFormBase
+    public partial class FormGroupDirectoryEdit : FormDSCDirectoryEdit
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormGroupDirectoryEdit()
         {
-            _Initializing = true;
             InitializeComponent();
-            _Initializing = false;
         }
 
-        /// <summary>
-        /// The list page this page returns to.
-        /// </summary>
-        private FormGroupDirectory _DirectoryForm;
-
-        /// <summary>
-        /// Links the page to its list; MainFrame calls it when it creates the page.
-        /// </summary>
-        internal void SetDirectoryForm(FormGroupDirectory directoryForm)
+        protected override string Caption
         {
-            _DirectoryForm = directoryForm;
+            get { return GALVORIO02Resources.Menu01_01_02; }
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager.
-        /// </summary>
-        public override void Refresh()
+        protected override string DirectoryFormName
         {
-            base.Refresh();
+            get { return typeof(FormGroupDirectory).Name; }
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        protected override int MMSILength
         {
-            errMessage = null;
-            return true;
+            get { return GALVORIO02Utility.GroupMMSILength; }
         }
 
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
+        protected override TextBoxBase MMSIBox
         {
-            this.Focus();
+            get { return this.mmsiRichTextBoxGroupDirectoryEditMMSI; }
         }
 
-        #endregion
+        private protected override string[] readEntry(DataManager dataManager, int index)
+        {
+            GroupData data = (index == dataManager.GetNewGroupDataIndex()) ? dataManager.GetNewGroupData() : dataManager.GetGroupData(index);
+            return (data == null) ? null : new string[] { data.GroupName, data.MMSI };
+        }
+
+        private protected override int findEntry(DataManager dataManager, string mmsi)
+        {
+            GroupData data = dataManager.GetGroupDataByMMSI(mmsi);
+            return (data == null) ? -1 : data.Index;
+        }
+
+        private protected override void writeEntry(DataManager dataManager, int index, string name, string mmsi)
+        {
+            GroupData data = new GroupData();
+            data.Index = index;
+            data.GroupName = name;
+            data.MMSI = mmsi;
+            data.Enable = true;
+            // Sorted as DeleteGroupData sorts, so the order does not change on the next delete.
+            dataManager.SetGroupDataWithSort(data);
+        }
     }
 }

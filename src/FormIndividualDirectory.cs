@@ -7,47 +7,46 @@ namespace SYVILIA
     /// <summary>
     /// Individual directory list.
     /// </summary>
-    public partial class FormIndividualDirectory : Form, IFormBase
+    public partial class FormIndividualDirectory : FormDSCDirectory
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormIndividualDirectory()
         {
-            _Initializing = true;
             InitializeComponent();
-            _Initializing = false;
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager.
-        /// </summary>
-        public override void Refresh()
+        protected override string Caption
         {
-            base.Refresh();
+            get { return GALVORIO02Resources.Menu01_01_01; }
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        protected override int MaxCount
         {
-            errMessage = null;
-            return true;
+            get { return GALVORIO02Utility.MaxIndividualDirectoryCount; }
         }
 
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
+        protected override string EditFormName
         {
-            this.Focus();
+            get { return typeof(FormIndividualDirectoryEdit).Name; }
         }
 
-        #endregion
+        private protected override List<string[]> readEntries(DataManager dataManager)
+        {
+            List<string[]> entries = new List<string[]>();
+            foreach (IndividualData data in (List<IndividualData>)dataManager.GetData(DataManager.DataManagerID.IndividualDirectory))
+            {
+                entries.Add(new string[] { data.Index.ToString("D3"), data.IndividualName, data.MMSI });
+            }
+            return entries;
+        }
+
+        private protected override int getNewIndex(DataManager dataManager)
+        {
+            return dataManager.GetNewIndividualDataIndex();
+        }
+
+        private protected override void deleteEntries(DataManager dataManager, List<int> indexList)
+        {
+            dataManager.DeleteIndividualData(indexList);
+        }
     }
 }

@@ -2,34 +2,32 @@ namespace SYVILIA
 {
     partial class FormIndividualDirectoryEdit
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
+            this.userMMSITextBoxIndividualDirectoryEditMMSI = new SYVILIA.UserMMSITextBox();
             this.SuspendLayout();
+            // 
+            // userMMSITextBoxIndividualDirectoryEditMMSI
+            // 
+            this.userMMSITextBoxIndividualDirectoryEditMMSI.Location = new System.Drawing.Point(80, 50);
+            this.userMMSITextBoxIndividualDirectoryEditMMSI.Name = "userMMSITextBoxIndividualDirectoryEditMMSI";
+            this.userMMSITextBoxIndividualDirectoryEditMMSI.Size = new System.Drawing.Size(100, 21);
+            this.userMMSITextBoxIndividualDirectoryEditMMSI.TabIndex = 3;
+            this.userMMSITextBoxIndividualDirectoryEditMMSI.Enter += new System.EventHandler(this.MMSIBox_Enter);
             // 
             // FormIndividualDirectoryEdit
             // 
-            this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(540, 390);
+            this.Controls.Add(this.userMMSITextBoxIndividualDirectoryEditMMSI);
             this.Name = "FormIndividualDirectoryEdit";
             this.Text = "FormIndividualDirectoryEdit";
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         #endregion
+
+        private UserMMSITextBox userMMSITextBoxIndividualDirectoryEditMMSI;
     }
 }

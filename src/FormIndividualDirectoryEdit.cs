@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SYVILIA
@@ -7,60 +6,54 @@ namespace SYVILIA
     /// <summary>
     /// Edits one individual directory entry.
     /// </summary>
-    public partial class FormIndividualDirectoryEdit : Form, IFormBase
+    public partial class FormIndividualDirectoryEdit : FormDSCDirectoryEdit
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormIndividualDirectoryEdit()
         {
-            _Initializing = true;
             InitializeComponent();
-            _Initializing = false;
         }
 
-        /// <summary>
-        /// The list page this page returns to.
-        /// </summary>
-        private FormIndividualDirectory _DirectoryForm;
-
-        /// <summary>
-        /// Links the page to its list; MainFrame calls it when it creates the page.
-        /// </summary>
-        internal void SetDirectoryForm(FormIndividualDirectory directoryForm)
+        protected override string Caption
         {
-            _DirectoryForm = directoryForm;
+            get { return GALVORIO02Resources.Menu01_01_01; }
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager.
-        /// </summary>
-        public override void Refresh()
+        protected override string DirectoryFormName
         {
-            base.Refresh();
+            get { return typeof(FormIndividualDirectory).Name; }
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        protected override int MMSILength
         {
-            errMessage = null;
-            return true;
+            get { return GALVORIO02Utility.IndividualMMSILength; }
         }
 
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
+        protected override TextBoxBase MMSIBox
         {
-            this.Focus();
+            get { return this.userMMSITextBoxIndividualDirectoryEditMMSI; }
         }
 
-        #endregion
+        private protected override string[] readEntry(DataManager dataManager, int index)
+        {
+            IndividualData data = (index == dataManager.GetNewIndividualDataIndex()) ? dataManager.GetNewIndividualData() : dataManager.GetIndividualData(index);
+            return (data == null) ? null : new string[] { data.IndividualName, data.MMSI };
+        }
+
+        private protected override int findEntry(DataManager dataManager, string mmsi)
+        {
+            IndividualData data = dataManager.GetIndividualDataByMMSI(mmsi);
+            return (data == null) ? -1 : data.Index;
+        }
+
+        private protected override void writeEntry(DataManager dataManager, int index, string name, string mmsi)
+        {
+            IndividualData data = new IndividualData();
+            data.Index = index;
+            data.IndividualName = name;
+            data.MMSI = mmsi;
+            data.Enable = true;
+            // Sorted as DeleteIndividualData sorts, so the order does not change on the next delete.
+            dataManager.SetIndividualDataWithSort(data);
+        }
     }
 }

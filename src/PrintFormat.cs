@@ -849,7 +849,7 @@ namespace SYVILIA
             sb.Append(getString("Individual Ack", GALVORIO02Utility.IndividualAck, dataManager.GetData(DataManager.DataManagerID.IndividualAck)));
             sb.Append(getString("Individual Ring", GALVORIO02Utility.IndividualRing, dataManager.GetData(DataManager.DataManagerID.IndividualRing)));
             sb.Append(getString("Position Reply", typeof(GALVORIO02Utility.PositionReply), dataManager.GetData(DataManager.DataManagerID.PositionReply)));
-            sb.Append(getString("Auto POS Pilling", GALVORIO02Utility.AutoPOSPolling, dataManager.GetData(DataManager.DataManagerID.AutoPOSPolling)));
+            sb.Append(getString("Auto POS Polling", GALVORIO02Utility.AutoPOSPolling, dataManager.GetData(DataManager.DataManagerID.AutoPOSPolling)));
             sb.Append(getString("Auto POS Time", GALVORIO02Utility.AutoPOSTime, dataManager.GetData(DataManager.DataManagerID.AutoPOSTime)));
             sb.Append(getString("CH Switch Time", GALVORIO02Utility.CHSwitchTimer, dataManager.GetData(DataManager.DataManagerID.CHSwitchTimer)));
             sb.Append(getString("No ACT Timer", GALVORIO02Utility.NoACTTimer, dataManager.GetData(DataManager.DataManagerID.NoACTTimer)));
