@@ -108,7 +108,12 @@ namespace SYVILIA
             string mmsi = (string)dataManager.GetData(DataManager.DataManagerID.UserMMSI);
             int count = (int)dataManager.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount);
             bool canRegister = string.IsNullOrEmpty(mmsi) && GALVORIO02Utility.UserMMSIRegistrationCount.ContainsKey(count + 1);
-            this.userMMSITextBoxDSCSetupMMSI.Text = mmsi;
+            // Mono also refreshes the shown page when a message box opens or closes; a typed MMSI
+            // that may still be registered stays then.
+            if (!canRegister || !this.Visible)
+            {
+                this.userMMSITextBoxDSCSetupMMSI.Text = mmsi;
+            }
             this.userMMSITextBoxDSCSetupMMSI.ReadOnly = !canRegister;
             this.buttonDSCSetupRegisterMMSI.Enabled = canRegister;
 

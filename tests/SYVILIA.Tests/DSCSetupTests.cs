@@ -208,11 +208,15 @@ namespace SYVILIA.Tests
             {
                 DataManager dm = GALVORIO02Utility.GetDataManager();
                 Button register = Find<Button>(frame, "buttonDSCSetupRegisterMMSI");
-                Find<TextBox>(frame, "userMMSITextBoxDSCSetupMMSI").Text = "366777000";
+                TextBox box = Find<TextBox>(frame, "userMMSITextBoxDSCSetupMMSI");
                 using (MessageBoxes boxes = new MessageBoxes(DialogResult.Yes))
                 {
+                    box.Text = "36677";
                     register.PerformClick();
-                    Assert.Equal(new[] { GALVORIO02Resources.Dialog05_01_01, GALVORIO02Resources.Dialog05_01_02 }, boxes.Texts);
+                    Assert.Equal("36677", box.Text);
+                    box.Text = "366777000";
+                    register.PerformClick();
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog00_25, GALVORIO02Resources.Dialog05_01_01, GALVORIO02Resources.Dialog05_01_02 }, boxes.Texts);
                 }
                 Assert.Equal("366777000", dm.GetData(DataManager.DataManagerID.UserMMSI));
                 Assert.Equal(1, dm.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount));
