@@ -166,6 +166,7 @@ namespace SYVILIA.Tests
         {
             private readonly string _folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             private readonly Process _process;
+            private readonly int _timeout = GALVORIO02Utility.Timeout;
 
             internal RadioStandIn(string[] positions)
             {
@@ -199,6 +200,7 @@ namespace SYVILIA.Tests
                 _process.Kill();
                 _process.WaitForExit();
                 Directory.Delete(_folder, true);
+                GALVORIO02Utility.Timeout = _timeout;
             }
         }
     }
