@@ -109,7 +109,7 @@ namespace SYVILIA
         /// </summary>
         private void buttonRXDistressLogsDELETE_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status58);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status27);
         }
 
         /// <summary>
