@@ -42,7 +42,6 @@ namespace SYVILIA
             this.dataGridViewRXDistressLogs.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridViewRXDistressLogs.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridViewRXDistressLogs.BackgroundColor = System.Drawing.Color.White;
             this.dataGridViewRXDistressLogs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGridViewRXDistressLogs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -64,6 +63,7 @@ namespace SYVILIA
             rowsCellStyle.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             rowsCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewRXDistressLogs.RowsDefaultCellStyle = rowsCellStyle;
+            this.dataGridViewRXDistressLogs.RowTemplate.Height = 36;
             this.dataGridViewRXDistressLogs.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewRXDistressLogs.Size = new System.Drawing.Size(528, 340);
             this.dataGridViewRXDistressLogs.TabIndex = 1;

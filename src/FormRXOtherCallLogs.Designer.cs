@@ -42,7 +42,6 @@ namespace SYVILIA
             this.dataGridViewRXOtherCallLogs.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridViewRXOtherCallLogs.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridViewRXOtherCallLogs.BackgroundColor = System.Drawing.Color.White;
             this.dataGridViewRXOtherCallLogs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGridViewRXOtherCallLogs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -64,6 +63,7 @@ namespace SYVILIA
             rowsCellStyle.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             rowsCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewRXOtherCallLogs.RowsDefaultCellStyle = rowsCellStyle;
+            this.dataGridViewRXOtherCallLogs.RowTemplate.Height = 36;
             this.dataGridViewRXOtherCallLogs.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewRXOtherCallLogs.Size = new System.Drawing.Size(528, 340);
             this.dataGridViewRXOtherCallLogs.TabIndex = 1;

@@ -42,7 +42,6 @@ namespace SYVILIA
             this.dataGridViewTransmittedLogs.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dataGridViewTransmittedLogs.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridViewTransmittedLogs.BackgroundColor = System.Drawing.Color.White;
             this.dataGridViewTransmittedLogs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGridViewTransmittedLogs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -64,6 +63,7 @@ namespace SYVILIA
             rowsCellStyle.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             rowsCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
             this.dataGridViewTransmittedLogs.RowsDefaultCellStyle = rowsCellStyle;
+            this.dataGridViewTransmittedLogs.RowTemplate.Height = 36;
             this.dataGridViewTransmittedLogs.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewTransmittedLogs.Size = new System.Drawing.Size(528, 340);
             this.dataGridViewTransmittedLogs.TabIndex = 1;

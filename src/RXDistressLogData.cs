@@ -51,8 +51,8 @@ namespace SYVILIA
         #region DistressìÆçÏログString
 
         /// <summary>
-        /// The "hh" pattern is a 12-hour clock with no AM/PM marker, so 14:05 and 02:05 both
-        /// display as "02:05".
+        /// The "HH" pattern is the 24-hour clock, as the position time is: 14:05 displays as
+        /// "14:05".
         /// </summary>
         internal string GetDateTimeUIString()
         {
@@ -60,13 +60,13 @@ namespace SYVILIA
             // The literal "\n" line break is used here, while the other class uses
             // Environment.NewLine. The print methods only replace Environment.NewLine, so any
             // change here must keep the two in line.
-            return RXDate.ToString("MMM dd, yyyy\nhh:mm", enUS) + " UTC";
+            return RXDate.ToString("MMM dd, yyyy\nHH:mm", enUS) + " UTC";
         }
 
         internal string GetDateTimePrintString()
         {
             CultureInfo enUS = new CultureInfo("en-US");
-            return RXDate.ToString("MMM dd, yyyy hh:mm", enUS) + " UTC";
+            return RXDate.ToString("MMM dd, yyyy HH:mm", enUS) + " UTC";
         }
 
         /// <summary>

@@ -56,14 +56,14 @@ namespace SYVILIA
         {
             CultureInfo enUS = new CultureInfo("en-US");
             // Unlike the distress entry, this inserts Environment.NewLine into the format string,
-            // so the print replace works on it. "hh" is the 12-hour clock with no AM/PM marker.
-            return RXDate.ToString("MMM dd, yyyy" + Environment.NewLine + "hh:mm", enUS) + " UTC";
+            // so the print replace works on it. "HH" is the 24-hour clock.
+            return RXDate.ToString("MMM dd, yyyy" + Environment.NewLine + "HH:mm", enUS) + " UTC";
         }
 
         internal string GetDateTimePrintString()
         {
             CultureInfo enUS = new CultureInfo("en-US");
-            return RXDate.ToString("MMM dd, yyyy hh:mm", enUS) + " UTC";
+            return RXDate.ToString("MMM dd, yyyy HH:mm", enUS) + " UTC";
         }
 
         /// <summary>

@@ -107,12 +107,12 @@ namespace SYVILIA
         internal string GetDateTimeUIString()
         {
             // The en-US culture fixes English month abbreviations whatever the locale of the
-            // computer. The "hh" format gives a 12-hour clock with no AM or PM, so 14:05 shows as
-            // "02:05".
+            // computer. The "HH" format gives the 24-hour clock, so 14:05 shows as
+            // "14:05".
             CultureInfo cultureInfo = new CultureInfo("en-US");
             // The newline puts the time on a second line of the grid cell, for example "Mar 05,
             // 2021" above "02:05 UTC". The UTC suffix is text only; TXDate is not converted.
-            return TXDate.ToString("MMM dd, yyyy\nhh:mm", cultureInfo) + " UTC";
+            return TXDate.ToString("MMM dd, yyyy\nHH:mm", cultureInfo) + " UTC";
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace SYVILIA
         internal string GetDateTimePrintString()
         {
             CultureInfo cultureInfo = new CultureInfo("en-US");
-            return TXDate.ToString("MMM dd, yyyy hh:mm", cultureInfo) + " UTC";
+            return TXDate.ToString("MMM dd, yyyy HH:mm", cultureInfo) + " UTC";
         }
 
         /// <summary>

@@ -128,8 +128,8 @@ namespace SYVILIA.Tests
             Start();
             Assert.Equal(new[] { "01", "Mar 15, 2024 12:30 UTC", "INDIVIDUAL", "ROUTINE", "366123456", "F3E/G3E", "CH: 16", "", "ACKNOWLEDGED" }, Rows(Show(0))[0]);
             Assert.Equal(new[] { "02", "Mar 16, 2024 08:05 UTC", "DISTRESS", "COLLISION", "366123456", "F3E/G3E", "35°40.1234' N 139°30.1234' E", "07:45 UTC", "NOT ACKNOWLEDGED" }, Rows(Show(0))[1]);
-            Assert.Equal(new[] { "01", "Mar 17, 2024 10:10 UTC", "DISTRESS", "SINKING", "431234567", "33°12.3456' N 118°45.6789' W", "22:05 UTC", "", "NOT ACKNOWLEDGED" }, Rows(Show(1))[0]);
-            Assert.Equal(new[] { "002", "Mar 18, 2024 01:20 UTC", "POSITION REPLY", "ROUTINE", "366555777", "POSITION", "21°18.5000' N 157°51.2500' W", "13:20 UTC", "ACKNOWLEDGED" }, Rows(Show(2))[1]);
+            Assert.Equal(new[] { "01", "Mar 17, 2024 22:10 UTC", "DISTRESS", "SINKING", "431234567", "33°12.3456' N 118°45.6789' W", "22:05 UTC", "", "NOT ACKNOWLEDGED" }, Rows(Show(1))[0]);
+            Assert.Equal(new[] { "002", "Mar 18, 2024 13:20 UTC", "POSITION REPLY", "ROUTINE", "366555777", "POSITION", "21°18.5000' N 157°51.2500' W", "13:20 UTC", "ACKNOWLEDGED" }, Rows(Show(2))[1]);
         }
 
         [Theory]
