@@ -1019,7 +1019,7 @@ namespace SYVILIA
 
 					if (data is List<int>)
 					{
-						MemoryMapTableData intData = _MemoryMapTable[DataManagerID.LastWaypoint];
+						MemoryMapTableData intData = _MemoryMapTable[DataManagerID.LastRoute];
 						for (int j = 0; j < intData.Size; j++)
 						{
 							setInt(((List<int>)data)[j], intData.MemoryPosition + j, 1);

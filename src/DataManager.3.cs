@@ -1387,6 +1387,9 @@ namespace SYVILIA
                         endData.PositionLonEW = 255;
                         SetWaypointDataWithSort(endData);
 
+                        // The routes lose the deleted waypoint's number; a route left with none is
+                        // deleted, as the DataManager cannot read a route without waypoints.
+                        List<int> emptyRouteList = new List<int>();
                         List<RouteData> routeDataList = getRouteDataList();
                         foreach (RouteData routeData in routeDataList)
                         {
@@ -1395,22 +1398,21 @@ namespace SYVILIA
                             List<int> waypointNumberList = new List<int>(routeData.MemberNumberArray);
                             for (int k = 0; k < routeData.MemberNumberArray.Length; k++)
                             {
-                                if (routeData.MemberNumberArray[k] == endData.Number)
+                                if (routeData.MemberNumberArray[k] == data.Number)
                                 {
-                                    waypointNumberList.Remove(endData.Number);
+                                    waypointNumberList.Remove(data.Number);
                                     waypointNumberList.Add(255);
                                 }
                             }
                             routeData.MemberNumberArray = waypointNumberList.ToArray();
-                            foreach (int waypointNumber in routeData.MemberNumberArray)
+                            if (routeData.MemberNumberArray[0] == 255)
                             {
-                                if (waypointNumber != 255)
-                                {
-                                    break;
-                                }
+                                emptyRouteList.Add(routeData.Index);
+                                continue;
                             }
                             SetRouteData(routeData);
                         }
+                        DeleteRouteData(emptyRouteList);
                         break;
                     }
                     else

@@ -7,47 +7,79 @@ namespace SYVILIA
     /// <summary>
     /// GM setup page: GM interval and the GM group list.
     /// </summary>
-    public partial class FormGMSetup : Form, IFormBase
+    public partial class FormGMSetup : DirectoryListForm
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormGMSetup()
         {
             _Initializing = true;
             InitializeComponent();
+            this.comboBoxGMSetupGMInterval.DisplayMember = "Value";
+            this.comboBoxGMSetupGMInterval.ValueMember = "Key";
+            this.comboBoxGMSetupGMInterval.DataSource = new BindingSource(GALVORIO02Utility.GMInterval, null);
             _Initializing = false;
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager.
-        /// </summary>
-        public override void Refresh()
+        protected override int MaxCount
         {
-            base.Refresh();
+            get { return GALVORIO02Utility.MaxGMGroupDirectoryCount; }
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        protected override string Caption
         {
-            errMessage = null;
-            return true;
+            get { return GALVORIO02Resources.Menu01_02; }
+        }
+
+        protected override string EditFormName
+        {
+            get { return typeof(FormGMSetupGMGroupDirectoryEdit).Name; }
+        }
+
+        private protected override int GetNewDataIndex(DataManager dataManager)
+        {
+            return dataManager.GetNewGMGroupDataIndex();
+        }
+
+        private protected override void DeleteData(DataManager dataManager, List<int> indexList)
+        {
+            dataManager.DeleteGMGroupData(indexList);
         }
 
         /// <summary>
-        /// Gives the page the focus.
+        /// Shows the GM interval and a row per GM group, with its members by their individual
+        /// directory names (the MMSI of a member the directory does not hold).
         /// </summary>
-        public void ActivateForm()
+        private protected override void FillPage(DataManager dataManager)
         {
-            this.Focus();
+            this.comboBoxGMSetupGMInterval.SelectedValue = dataManager.GetData(DataManager.DataManagerID.GMInterval);
+
+            List<GMGroupData> list = (List<GMGroupData>)dataManager.GetData(DataManager.DataManagerID.GMGroupDirectory);
+            foreach (GMGroupData item in list)
+            {
+                List<string> members = new List<string>();
+                foreach (string mmsi in item.MemberIDArray)
+                {
+                    if (!string.IsNullOrEmpty(mmsi))
+                    {
+                        IndividualData individual = dataManager.GetIndividualDataByMMSI(mmsi);
+                        members.Add(individual != null ? individual.IndividualName : mmsi);
+                    }
+                }
+                this.AddRow(item.Index, item.GMName, item.GMID, string.Join(", ", members.ToArray()));
+            }
         }
 
-        #endregion
+        private void comboBoxGMSetupGMInterval_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_Initializing || (this.comboBoxGMSetupGMInterval.SelectedIndex < 0))
+            {
+                return;
+            }
+            GALVORIO02Utility.GetDataManager().SetData(DataManager.DataManagerID.GMInterval, (int)this.comboBoxGMSetupGMInterval.SelectedValue);
+        }
+
+        private void comboBoxGMSetupGMInterval_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status03);
+        }
     }
 }

@@ -5,14 +5,20 @@ using System.Windows.Forms;
 namespace SYVILIA
 {
     /// <summary>
-    /// Edits one GM group.
+    /// Edits one GM group: its name, its GM ID and its members, picked from the individual
+    /// directory.
     /// </summary>
-    public partial class FormGMSetupGMGroupDirectoryEdit : Form, IFormBase
+    public partial class FormGMSetupGMGroupDirectoryEdit : DirectoryEditForm
     {
         /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
+        /// Most characters of a GM group name (the DataManager's GMGROUPDATANAME_SIZE).
         /// </summary>
-        private bool _Initializing = false;
+        private const int GMNameLength = 11;
+
+        /// <summary>
+        /// The GM group the page shows.
+        /// </summary>
+        private GMGroupData _GMGroupData;
 
         public FormGMSetupGMGroupDirectoryEdit()
         {
@@ -22,45 +28,114 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// The list page this page returns to.
-        /// </summary>
-        private FormGMSetup _DirectoryForm;
-
-        /// <summary>
         /// Links the page to its list; MainFrame calls it when it creates the page.
         /// </summary>
         internal void SetDirectoryForm(FormGMSetup directoryForm)
         {
-            _DirectoryForm = directoryForm;
+            this.setDirectoryForm(directoryForm);
+        }
+
+        protected override string Caption
+        {
+            get { return GALVORIO02Resources.Menu01_02; }
+        }
+
+        private protected override bool LoadData(DataManager dataManager, int index)
+        {
+            _GMGroupData = (index == dataManager.GetNewGMGroupDataIndex()) ? dataManager.GetNewGMGroupData() : dataManager.GetGMGroupData(index);
+            GMGroupData data = _GMGroupData ?? new GMGroupData();
+            this.textBoxGMGroupName.Text = data.GMName;
+            this.textBoxGMGroupID.Text = data.GMID;
+
+            // The choices are the individual directory, with an empty one first; a member the
+            // directory does not hold is kept under its MMSI.
+            List<KeyValuePair<string, string>> choices = new List<KeyValuePair<string, string>>();
+            choices.Add(new KeyValuePair<string, string>(string.Empty, string.Empty));
+            List<string> known = new List<string>();
+            foreach (IndividualData individual in (List<IndividualData>)dataManager.GetData(DataManager.DataManagerID.IndividualDirectory))
+            {
+                choices.Add(new KeyValuePair<string, string>(individual.MMSI, individual.IndividualName + " (" + individual.MMSI + ")"));
+                known.Add(individual.MMSI);
+            }
+            foreach (string mmsi in data.MemberIDArray)
+            {
+                if (!string.IsNullOrEmpty(mmsi) && !known.Contains(mmsi))
+                {
+                    choices.Add(new KeyValuePair<string, string>(mmsi, mmsi));
+                    known.Add(mmsi);
+                }
+            }
+            for (int i = 0; i < this._MemberComboBoxes.Length; i++)
+            {
+                ComboBox comboBox = this._MemberComboBoxes[i];
+                comboBox.DataSource = new BindingSource(choices, null);
+                comboBox.SelectedValue = data.MemberIDArray[i];
+            }
+            return _GMGroupData != null;
+        }
+
+        protected override string PageState()
+        {
+            List<string> values = new List<string> { this.textBoxGMGroupName.Text, this.textBoxGMGroupID.Text };
+            foreach (ComboBox comboBox in this._MemberComboBoxes)
+            {
+                values.Add((string)comboBox.SelectedValue);
+            }
+            return string.Join("\n", values.ToArray());
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// Refuses a blank or non-ASCII name, a GM ID that is not GMGroupIDLength digits, and a GM
+        /// ID another group holds; writes the group and sorts the directory.
         /// </summary>
-        public override void Refresh()
+        private protected override string SaveData(DataManager dataManager)
         {
-            base.Refresh();
+            string name = this.textBoxGMGroupName.Text;
+            if (!CheckName(name, GMNameLength))
+            {
+                this.textBoxGMGroupName.Focus();
+                return GALVORIO02Resources.Dialog00_25;
+            }
+            string gmid = this.textBoxGMGroupID.Text;
+            long number;
+            if ((gmid.Length != GALVORIO02Utility.GMGroupIDLength) || !long.TryParse(gmid, System.Globalization.NumberStyles.None, null, out number))
+            {
+                this.textBoxGMGroupID.Focus();
+                return GALVORIO02Resources.Dialog00_25;
+            }
+            GMGroupData sameID = dataManager.GetGMGroupDataByGMID(gmid);
+            if ((sameID != null) && (sameID.Index != _GMGroupData.Index))
+            {
+                this.textBoxGMGroupID.Focus();
+                return GALVORIO02Resources.Dialog00_26;
+            }
+
+            GMGroupData data = new GMGroupData();
+            data.Index = _GMGroupData.Index;
+            data.GMName = name;
+            data.GMID = gmid;
+            data.Enable = true;
+            for (int i = 0; i < this._MemberComboBoxes.Length; i++)
+            {
+                data.MemberIDArray[i] = (string)this._MemberComboBoxes[i].SelectedValue ?? string.Empty;
+            }
+            dataManager.SetGMGroupDataWithSort(data);
+            return null;
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        private void textBoxGMGroupName_Enter(object sender, EventArgs e)
         {
-            errMessage = null;
-            return true;
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status60);
         }
 
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
+        private void textBoxGMGroupID_Enter(object sender, EventArgs e)
         {
-            this.Focus();
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status61);
         }
 
-        #endregion
+        private void comboBoxGMGroupMember_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status03);
+        }
     }
 }

@@ -2,34 +2,46 @@ namespace SYVILIA
 {
     partial class FormRouteDirectory
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
         {
+            this.columnRouteName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.columnRouteWaypoints = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewDirectory)).BeginInit();
             this.SuspendLayout();
+            // 
+            // columnRouteName
+            // 
+            this.columnRouteName.HeaderText = "ROUTE NAME";
+            this.columnRouteName.Name = "columnRouteName";
+            this.columnRouteName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.columnRouteName.Width = 150;
+            // 
+            // columnRouteWaypoints
+            // 
+            this.columnRouteWaypoints.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.columnRouteWaypoints.HeaderText = "WAYPOINTS";
+            this.columnRouteWaypoints.Name = "columnRouteWaypoints";
+            this.columnRouteWaypoints.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // dataGridViewDirectory
+            // 
+            this.dataGridViewDirectory.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.columnRouteName,
+            this.columnRouteWaypoints});
             // 
             // FormRouteDirectory
             // 
-            this.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(540, 390);
             this.Name = "FormRouteDirectory";
             this.Text = "FormRouteDirectory";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewDirectory)).EndInit();
             this.ResumeLayout(false);
         }
 
         #endregion
+
+        private System.Windows.Forms.DataGridViewTextBoxColumn columnRouteName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn columnRouteWaypoints;
     }
 }

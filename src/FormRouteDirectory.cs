@@ -5,15 +5,10 @@ using System.Windows.Forms;
 namespace SYVILIA
 {
     /// <summary>
-    /// Route directory list.
+    /// Route directory: a row per route with its name and its waypoints in order.
     /// </summary>
-    public partial class FormRouteDirectory : Form, IFormBase
+    public partial class FormRouteDirectory : DirectoryListForm
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormRouteDirectory()
         {
             _Initializing = true;
@@ -21,33 +16,54 @@ namespace SYVILIA
             _Initializing = false;
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager.
-        /// </summary>
-        public override void Refresh()
+        protected override int MaxCount
         {
-            base.Refresh();
+            get { return GALVORIO02Utility.MaxRouteDirectoryCount; }
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        protected override string Caption
         {
-            errMessage = null;
-            return true;
+            get { return GALVORIO02Resources.Menu01_03_02; }
         }
 
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
+        protected override string EditFormName
         {
-            this.Focus();
+            get { return typeof(FormRouteDirectoryEdit).Name; }
         }
 
-        #endregion
+        private protected override int GetNewDataIndex(DataManager dataManager)
+        {
+            return dataManager.GetNewRouteDataIndex();
+        }
+
+        private protected override void DeleteData(DataManager dataManager, List<int> indexList)
+        {
+            dataManager.DeleteRouteData(indexList);
+        }
+
+        private protected override void FillPage(DataManager dataManager)
+        {
+            Dictionary<int, string> names = new Dictionary<int, string>();
+            foreach (WaypointData waypoint in (List<WaypointData>)dataManager.GetData(DataManager.DataManagerID.WaypointDirectory))
+            {
+                names[waypoint.Number] = waypoint.WPTName;
+            }
+            List<RouteData> list = (List<RouteData>)dataManager.GetData(DataManager.DataManagerID.RouteDirectory);
+            foreach (RouteData item in list)
+            {
+                // Members are waypoint numbers up to the first 255; a number no waypoint holds
+                // shows as itself.
+                List<string> members = new List<string>();
+                foreach (int number in item.MemberNumberArray)
+                {
+                    if (number == 0xff)
+                    {
+                        break;
+                    }
+                    members.Add(names.ContainsKey(number) ? names[number] : number.ToString());
+                }
+                this.AddRow(item.Index, item.RouteName, string.Join(" > ", members.ToArray()));
+            }
+        }
     }
 }

@@ -5,14 +5,24 @@ using System.Windows.Forms;
 namespace SYVILIA
 {
     /// <summary>
-    /// Edits one route.
+    /// Edits one route: its name and its waypoints in order, picked from the waypoint directory.
     /// </summary>
-    public partial class FormRouteDirectoryEdit : Form, IFormBase
+    public partial class FormRouteDirectoryEdit : DirectoryEditForm
     {
         /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
+        /// Most characters of a route name.
         /// </summary>
-        private bool _Initializing = false;
+        private const int RouteNameLength = 15;
+
+        /// <summary>
+        /// Member number of an empty slot.
+        /// </summary>
+        private const int NoWaypoint = 0xff;
+
+        /// <summary>
+        /// The route the page shows.
+        /// </summary>
+        private RouteData _RouteData;
 
         public FormRouteDirectoryEdit()
         {
@@ -22,45 +32,105 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// The list page this page returns to.
-        /// </summary>
-        private FormRouteDirectory _DirectoryForm;
-
-        /// <summary>
         /// Links the page to its list; MainFrame calls it when it creates the page.
         /// </summary>
         internal void SetDirectoryForm(FormRouteDirectory directoryForm)
         {
-            _DirectoryForm = directoryForm;
+            this.setDirectoryForm(directoryForm);
+        }
+
+        protected override string Caption
+        {
+            get { return GALVORIO02Resources.Menu01_03_02; }
+        }
+
+        private protected override bool LoadData(DataManager dataManager, int index)
+        {
+            _RouteData = (index == dataManager.GetNewRouteDataIndex()) ? dataManager.GetNewRouteData() : dataManager.GetRouteData(index);
+            RouteData data = _RouteData ?? new RouteData();
+            this.textBoxRouteName.Text = data.RouteName;
+
+            // The choices are the waypoint directory by number, with an empty one first; a member
+            // no waypoint holds is kept under its number.
+            List<KeyValuePair<int, string>> choices = new List<KeyValuePair<int, string>>();
+            choices.Add(new KeyValuePair<int, string>(NoWaypoint, string.Empty));
+            List<int> known = new List<int> { NoWaypoint };
+            foreach (WaypointData waypoint in (List<WaypointData>)dataManager.GetData(DataManager.DataManagerID.WaypointDirectory))
+            {
+                choices.Add(new KeyValuePair<int, string>(waypoint.Number, waypoint.WPTName));
+                known.Add(waypoint.Number);
+            }
+            foreach (int number in data.MemberNumberArray)
+            {
+                if (!known.Contains(number))
+                {
+                    choices.Add(new KeyValuePair<int, string>(number, number.ToString()));
+                    known.Add(number);
+                }
+            }
+            for (int i = 0; i < this._MemberComboBoxes.Length; i++)
+            {
+                ComboBox comboBox = this._MemberComboBoxes[i];
+                comboBox.DataSource = new BindingSource(choices, null);
+                comboBox.SelectedValue = data.MemberNumberArray[i];
+            }
+            return _RouteData != null;
+        }
+
+        protected override string PageState()
+        {
+            List<string> values = new List<string> { this.textBoxRouteName.Text };
+            foreach (ComboBox comboBox in this._MemberComboBoxes)
+            {
+                values.Add(Convert.ToString(comboBox.SelectedValue));
+            }
+            return string.Join("\n", values.ToArray());
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// Refuses a blank or non-ASCII name and a route without waypoints, which the DataManager
+        /// would not read back; writes the waypoints from the first slot on, without the empty
+        /// ones, and sorts the directory.
         /// </summary>
-        public override void Refresh()
+        private protected override string SaveData(DataManager dataManager)
         {
-            base.Refresh();
+            string name = this.textBoxRouteName.Text;
+            if (!CheckName(name, RouteNameLength))
+            {
+                this.textBoxRouteName.Focus();
+                return GALVORIO02Resources.Dialog00_25;
+            }
+
+            RouteData data = new RouteData();
+            data.Index = _RouteData.Index;
+            data.RouteName = name;
+            data.Enable = true;
+            int count = 0;
+            foreach (ComboBox comboBox in this._MemberComboBoxes)
+            {
+                if ((comboBox.SelectedValue != null) && ((int)comboBox.SelectedValue != NoWaypoint))
+                {
+                    data.MemberNumberArray[count] = (int)comboBox.SelectedValue;
+                    count++;
+                }
+            }
+            if (count == 0)
+            {
+                this._MemberComboBoxes[0].Focus();
+                return GALVORIO02Resources.Dialog00_25;
+            }
+            dataManager.SetRouteDataWithSort(data);
+            return null;
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        private void textBoxRouteName_Enter(object sender, EventArgs e)
         {
-            errMessage = null;
-            return true;
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status62);
         }
 
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
+        private void comboBoxRouteMember_Enter(object sender, EventArgs e)
         {
-            this.Focus();
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status64);
         }
-
-        #endregion
     }
 }

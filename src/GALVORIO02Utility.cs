@@ -714,6 +714,48 @@ namespace SYVILIA
                     break;
             }
         }
+
+        /// <summary>
+        /// Reads a position typed as CreateUIText writes it in the chosen format back into its BCD
+        /// digits; false for other text and for a position beyond 90 (latitude) or 180 degrees.
+        /// </summary>
+        internal static bool CreateBCDText(string text, LocationFormatType format, bool isLatitude, out string value)
+        {
+            value = null;
+            int degreeDigits = isLatitude ? 2 : 3;
+            string digits = new string(Array.FindAll(text.ToCharArray(), c => c >= '0' && c <= '9'));
+            if (digits.Length != degreeDigits + 2 + (format == LocationFormatType.DDD_MM_MMMM ? 4 : 3))
+            {
+                return false;
+            }
+            int degrees = int.Parse(digits.Substring(0, degreeDigits));
+            int minutes = int.Parse(digits.Substring(degreeDigits, 2));
+            int fraction = int.Parse(digits.Substring(degreeDigits + 2));
+            if (format == LocationFormatType.DDD_MM_MMM)
+            {
+                fraction *= 10;
+            }
+            else if (format == LocationFormatType.DDD_MM_SS_S)
+            {
+                // Tenths of seconds to ten-thousandths of minutes, rounded up so that
+                // CreateUIText, which rounds down, shows the same seconds again.
+                fraction = (fraction < 600) ? (fraction * 1000 + 59) / 60 : 10000;
+            }
+            int maxDegrees = isLatitude ? 90 : 180;
+            if ((minutes >= 60) || (fraction >= 10000) || (degrees > maxDegrees) || ((degrees == maxDegrees) && (minutes + fraction > 0)))
+            {
+                return false;
+            }
+            string bcd = degrees.ToString("D" + degreeDigits) + minutes.ToString("D2") + fraction.ToString("D4") + (isLatitude ? "" : "0");
+            string shown;
+            CreateUIText(bcd, format, isLatitude, out shown);
+            if (shown != text.Trim())
+            {
+                return false;
+            }
+            value = bcd;
+            return true;
+        }
         #endregion
     }
 }

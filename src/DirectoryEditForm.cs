@@ -1,0 +1,206 @@
+using System;
+using System.Windows.Forms;
+
+namespace SYVILIA
+{
+    /// <summary>
+    /// What the directory edit pages share: they show the record their list page selected, SAVE
+    /// checks and writes it and goes back to the list, CANCEL goes back after asking when the page
+    /// holds changes, and CheckData reports such changes to MainFrame.
+    /// </summary>
+    public abstract partial class DirectoryEditForm : Form, IFormBase
+    {
+        /// <summary>
+        /// Set while the page fills its controls, so the change handlers do not write back.
+        /// </summary>
+        protected bool _Initializing;
+
+        /// <summary>
+        /// The list page this page returns to, which tells the record to show.
+        /// </summary>
+        private DirectoryListForm _DirectoryForm;
+
+        /// <summary>
+        /// PageState as the page was loaded, to tell whether it holds changes.
+        /// </summary>
+        private string _LoadedState;
+
+        /// <summary>
+        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        protected DirectoryEditForm()
+        {
+            _Initializing = true;
+            InitializeComponent();
+            _Initializing = false;
+        }
+
+        /// <summary>
+        /// Caption of the page's message boxes.
+        /// </summary>
+        protected abstract string Caption { get; }
+
+        /// <summary>
+        /// Fills the page with the record of the given index, or with a new record when the index
+        /// is the directory's free slot; false when there is no such record.
+        /// </summary>
+        private protected abstract bool LoadData(DataManager dataManager, int index);
+
+        /// <summary>
+        /// The values the page shows, as one text.
+        /// </summary>
+        protected abstract string PageState();
+
+        /// <summary>
+        /// Checks the page and writes its record; the message to show when the input is refused,
+        /// or null once the record is written.
+        /// </summary>
+        private protected abstract string SaveData(DataManager dataManager);
+
+        /// <summary>
+        /// Links the page to its list; the edit pages' SetDirectoryForm, which MainFrame calls.
+        /// </summary>
+        protected void setDirectoryForm(DirectoryListForm directoryForm)
+        {
+            _DirectoryForm = directoryForm;
+        }
+
+        /// <summary>
+        /// Whether a printable ASCII name of up to maxLength characters, not blank.
+        /// </summary>
+        protected static bool CheckName(string name, int maxLength)
+        {
+            if (string.IsNullOrEmpty(name.Trim()) || (name.Length > maxLength))
+            {
+                return false;
+            }
+            foreach (char c in name)
+            {
+                if ((c < ' ') || (c > '~'))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Reloads the record from the current DataManager.
+        /// </summary>
+        public override void Refresh()
+        {
+            if (_EnabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
+            _Initializing = true;
+
+            // The DataManager may have been replaced (New, Open, Read) since the list was shown, so
+            // the record may be gone: the page then saves nothing.
+            bool loaded = this.LoadData(GALVORIO02Utility.GetDataManager(), _DirectoryForm.SelectedDataIndex);
+            this.buttonDirectoryEditSave.Enabled = loaded;
+            _LoadedState = this.PageState();
+
+            _Initializing = false;
+            base.Refresh();
+        }
+
+        /// <summary>
+        /// Mono refreshes a control whose Enabled changes, as every page's does while a message box
+        /// is open; the page then keeps what the user typed.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
+        /// Shows the list page again.
+        /// </summary>
+        private void moveDirectory(bool askForChanges)
+        {
+            MainFrame mainFrame = this.ParentForm as MainFrame;
+            if (mainFrame == null)
+            {
+                return;
+            }
+            if (askForChanges)
+            {
+                mainFrame.UpdateDisplayForDirEditCancel(_DirectoryForm.GetType().Name);
+            }
+            else
+            {
+                mainFrame.UpdateDisplay(_DirectoryForm.GetType().Name);
+                mainFrame.ActiveDispForm();
+            }
+        }
+
+        #region IFormBase
+
+        /// <summary>
+        /// False, with the message to ask about, while the page holds changes that are not saved.
+        /// </summary>
+        public bool CheckData(out string errMessage)
+        {
+            if (this.PageState() != _LoadedState)
+            {
+                errMessage = GALVORIO02Resources.Message00_18;
+                return false;
+            }
+            errMessage = null;
+            return true;
+        }
+
+        /// <summary>
+        /// Gives the page the focus.
+        /// </summary>
+        public void ActivateForm()
+        {
+            this.Focus();
+        }
+
+        #endregion
+
+        #region Events
+
+        private void buttonDirectoryEditSave_Click(object sender, EventArgs e)
+        {
+            if (this.PageState() != _LoadedState)
+            {
+                DataManager dataManager = GALVORIO02Utility.GetDataManager();
+                string errMessage = this.SaveData(dataManager);
+                if (errMessage != null)
+                {
+                    MessageBox.Show(errMessage, this.Caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+                // The directory setters of the DataManager do not set Edited themselves.
+                dataManager.Edited = true;
+                _LoadedState = this.PageState();
+            }
+            this.moveDirectory(false);
+        }
+
+        private void buttonDirectoryEditCancel_Click(object sender, EventArgs e)
+        {
+            this.moveDirectory(true);
+        }
+
+        private void buttonDirectoryEditSave_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status58);
+        }
+
+        private void buttonDirectoryEditCancel_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status59);
+        }
+
+        #endregion
+    }
+}
