@@ -41,6 +41,7 @@ namespace SYVILIA
             // 
             // maskedTextBoxWaypointLat
             // 
+            this.maskedTextBoxWaypointLat.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.maskedTextBoxWaypointLat.Location = new System.Drawing.Point(123, 44);
             this.maskedTextBoxWaypointLat.Name = "maskedTextBoxWaypointLat";
             this.maskedTextBoxWaypointLat.Size = new System.Drawing.Size(120, 21);
@@ -65,6 +66,7 @@ namespace SYVILIA
             // 
             // maskedTextBoxWaypointLon
             // 
+            this.maskedTextBoxWaypointLon.InsertKeyMode = System.Windows.Forms.InsertKeyMode.Overwrite;
             this.maskedTextBoxWaypointLon.Location = new System.Drawing.Point(123, 77);
             this.maskedTextBoxWaypointLon.Name = "maskedTextBoxWaypointLon";
             this.maskedTextBoxWaypointLon.Size = new System.Drawing.Size(120, 21);
