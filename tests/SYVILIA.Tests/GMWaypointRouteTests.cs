@@ -266,6 +266,15 @@ namespace SYVILIA.Tests
             Assert.NotNull(this.Answer(DialogResult.Yes, "buttonDirectoryEditCancel"));
             Assert.IsType<FormGMSetup>(this.Shown);
 
+            this.Select<FormWaypointDirectory>(GALVORIO02Resources.Menu01_03_01);
+            this.Click("buttonDirectoryNEW");
+            Control<TextBox>(this.Shown, "textBoxWaypointName").Text = "Buoy 7";
+            Control<MaskedTextBox>(this.Shown, "maskedTextBoxWaypointLat").Text = "91°00.0000'";
+            Control<MaskedTextBox>(this.Shown, "maskedTextBoxWaypointLon").Text = "139°45.5678'";
+            Assert.Equal(GALVORIO02Resources.Dialog00_25, this.Answer(DialogResult.OK, "buttonDirectoryEditSave"));
+            this.Answer(DialogResult.Yes, "buttonDirectoryEditCancel");
+            Assert.Empty((List<WaypointData>)_Data.GetData(DataManager.DataManagerID.WaypointDirectory));
+
             this.Select<FormRouteDirectory>(GALVORIO02Resources.Menu01_03_02);
             this.Click("buttonDirectoryNEW");
             Control<TextBox>(this.Shown, "textBoxRouteName").Text = "Empty";
