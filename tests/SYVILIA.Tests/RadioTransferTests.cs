@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SYVILIA.Tests
+{
+    /// <summary>
+    /// Read from radio, Program to radio and the Port menu, through MainFrame's own commands and
+    /// the radio stand-in on a pseudo-terminal.
+    /// </summary>
+    public class RadioTransferTests
+    {
+        private static readonly IndividualData Entry = new IndividualData { Index = 0, MMSI = "366123456", IndividualName = "BOAT ONE" };
+
+        /// <summary>
+        /// The radio stand-in of the tests' bin folder on a temp copy of an image, listed in a temp
+        /// SYVILIA_SERIAL_PORTS folder, with its port picked the way the program's start picks it.
+        /// </summary>
+        private sealed class Radio : IDisposable
+        {
+            internal readonly string ImagePath;
+            internal readonly string Link;
+            private readonly string _folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            private readonly Process _process;
+
+            internal Radio(byte[] image)
+            {
+                Directory.CreateDirectory(Path.Combine(_folder, "ports"));
+                Environment.SetEnvironmentVariable("SYVILIA_SERIAL_PORTS", Path.Combine(_folder, "ports"));
+                ImagePath = Path.Combine(_folder, "radio.bin");
+                File.WriteAllBytes(ImagePath, image);
+                _process = Process.Start(new ProcessStartInfo(TestData.ProgramFile("radio"), ImagePath) { UseShellExecute = false, RedirectStandardOutput = true });
+                Link = _process.StandardOutput.ReadLine().Substring("READY ".Length);
+                typeof(GALVORIO02Main).GetMethod("getStartIniFile", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+
+            /// <summary>
+            /// Stops the stand-in without closing its port: it no longer answers.
+            /// </summary>
+            internal void Stop()
+            {
+                Process.Start("kill", "-STOP " + _process.Id).WaitForExit();
+            }
+
+            public void Dispose()
+            {
+                _process.Kill();
+                _process.WaitForExit();
+                Environment.SetEnvironmentVariable("SYVILIA_SERIAL_PORTS", null);
+                Directory.Delete(_folder, true);
+            }
+        }
+
+        private static byte[] ShippedImage(Action<DataManager> edit = null)
+        {
+            DataManager dm = TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
+            edit?.Invoke(dm);
+            return (byte[])dm.BinaryData.Clone();
+        }
+
+        /// <summary>
+        /// Clicks a menu item of the window and answers every message box it shows; returns their
+        /// texts.
+        /// </summary>
+        private static List<string> Click(MainFrame frame, string item)
+        {
+            var shown = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                TestData.Field<ToolStripMenuItem>(frame, item).PerformClick();
+            }
+            return shown;
+        }
+
+        private static string ComPort()
+        {
+            return (string)GALVORIO02Utility.GetRegistoryData(GALVORIO02Utility.RegistoryDataType.COMPort);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ReadFromRadioLoadsTheRadiosDirectoryEntry(bool dealer)
+        {
+            var mode = dealer ? GALVORIO02Utility.StartupMode.SYVILIA : GALVORIO02Utility.StartupMode.GALVORIO03;
+            using (new Radio(ShippedImage(dm => dm.SetIndividualData(Entry))))
+            {
+                TestData.UseShippedData(mode);
+                using (MainFrame frame = new MainFrame(mode))
+                {
+                    frame.Initialize();
+                    frame.Show();
+
+                    Assert.Empty(Click(frame, "toolStripMenuItemReadFromRadio"));
+                    IndividualData read = GALVORIO02Utility.GetDataManager().GetIndividualData(0);
+                    Assert.Equal(new[] { Entry.MMSI, Entry.IndividualName }, new[] { read.MMSI, read.IndividualName });
+                    Assert.Equal(mode, GALVORIO02Utility.GetDataManager().StartupMode);
+                    Assert.Equal("USA", GALVORIO02Utility.GetDataManager().CurrentDestination);
+                    // The user edition shows its tree and data commands once data is read.
+                    Assert.True(TestData.Field<ToolStripMenuItem>(frame, "toolStripMenuItemProgramToRadio").Available);
+                }
+            }
+        }
+
+        [Theory]
+        [InlineData(true, 0x23)]
+        [InlineData(false, 0x00)]
+        public void ProgramToRadioWritesTheEditIntoTheRadio(bool dealer, byte dealerOnlyByte)
+        {
+            var mode = dealer ? GALVORIO02Utility.StartupMode.SYVILIA : GALVORIO02Utility.StartupMode.GALVORIO03;
+            using (Radio radio = new Radio(ShippedImage(dm => dm.BinaryData[8] = 0x00)))
+            {
+                TestData.UseShippedData(mode);
+                using (MainFrame frame = new MainFrame(mode))
+                {
+                    frame.Initialize();
+                    frame.Show();
+                    Click(frame, "toolStripMenuItemReadFromRadio");
+                    DataManager data = GALVORIO02Utility.GetDataManager();
+                    data.SetIndividualData(Entry);
+                    // Byte 8 (UIC channel group) is written by the dealer edition only.
+                    data.BinaryData[8] = 0x23;
+
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog01_02 }, Click(frame, "toolStripMenuItemProgramToRadio"));
+                    Assert.False(data.WrittingRadio);
+                }
+                DataManager written = new DataManager(mode);
+                written.SetMemory(0, File.ReadAllBytes(radio.ImagePath));
+                Assert.Equal(Entry.IndividualName, written.GetIndividualData(0).IndividualName);
+                Assert.Equal(dealerOnlyByte, written.BinaryData[8]);
+            }
+        }
+
+        [Fact]
+        public void PortMenuListsTheRadioAndNoneLeavesNoPortToOpen()
+        {
+            using (Radio radio = new Radio(ShippedImage()))
+            {
+                Assert.Equal(radio.Link, ComPort());
+                using (MainFrame frame = new MainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
+                {
+                    frame.Initialize();
+                    frame.Show();
+                    ToolStripMenuItem port = TestData.Field<ToolStripMenuItem>(frame, "toolStripMenuItemPort");
+                    port.ShowDropDown();
+                    List<ToolStripMenuItem> items = port.DropDownItems.Cast<ToolStripMenuItem>().ToList();
+                    Assert.Equal(new[] { "None", "HX870" }, items.Select(i => i.Text));
+                    Assert.True(items[1].Checked);
+
+                    items[0].PerformClick();
+                    Assert.Equal("", ComPort());
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog01_14 }, Click(frame, "toolStripMenuItemReadFromRadio"));
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog01_14 }, Click(frame, "toolStripMenuItemProgramToRadio"));
+
+                    items[1].PerformClick();
+                    Assert.Equal(radio.Link, ComPort());
+                }
+            }
+        }
+
+        [Fact]
+        public void SilentRadioEndsTheWriteWithNoAnswer()
+        {
+            int timeout = GALVORIO02Utility.Timeout;
+            using (Radio radio = new Radio(ShippedImage()))
+            {
+                radio.Stop();
+                DataManager data = TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
+                using (MainFrame frame = new MainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
+                {
+                    frame.Initialize();
+                    frame.Show();
+                    GALVORIO02Utility.Timeout = 100;
+
+                    Assert.Equal(new[] { string.Format(GALVORIO02Resources.Dialog00_12, SerialManager.SendCommand.Sync) }, Click(frame, "toolStripMenuItemProgramToRadio"));
+                    Assert.False(data.WrittingRadio);
+                }
+            }
+            GALVORIO02Utility.Timeout = timeout;
+        }
+
+        [Fact]
+        public void DamagedImageFromTheRadioIsNotLoaded()
+        {
+            using (new Radio(ShippedImage(dm => dm.BinaryData[198] = 0x77)))
+            {
+                DataManager data = TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
+                using (MainFrame frame = new MainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
+                {
+                    frame.Initialize();
+                    frame.Show();
+
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog00_16 }, Click(frame, "toolStripMenuItemReadFromRadio"));
+                    Assert.Same(data, GALVORIO02Utility.GetDataManager());
+                }
+            }
+        }
+    }
+}
