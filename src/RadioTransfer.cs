@@ -6,8 +6,8 @@ using System.Threading;
 namespace SYVILIA
 {
     /// <summary>
-    /// The serial side of FormReadFromRadio and FormProgramToRadio: opens the port, runs the
-    /// handshake LogErase runs and reads or writes spans of the memory image, one chunk a frame.
+    /// The serial side of FormReadFromRadio and FormProgramToRadio: opens the port, runs
+    /// LogErase's handshake and reads or writes spans of the memory image, one chunk a frame.
     /// </summary>
     internal class RadioTransfer
     {
@@ -20,6 +20,10 @@ namespace SYVILIA
         /// The serial port and its receive thread.
         /// </summary>
         private SerialManager _serialManager = new SerialManager();
+        /// <summary>
+        /// Runs the session handshake on _serialManager.
+        /// </summary>
+        private LogErase _session;
         /// <summary>
         /// The command whose reply is awaited.
         /// </summary>
@@ -45,6 +49,7 @@ namespace SYVILIA
             _serialManager.DataReceived += new SerialManager.ReceivedNotifyEventHandler(_serialManager_DataReceived);
             _serialManager.ReadReceived += new SerialManager.DataReadReceivedHandler(_serialManager_ReadReceived);
             _serialManager.LoggerReceived += new SerialManager.LoggerReceivedEventHandler(_serialManager_LoggerReceived);
+            _session = new LogErase(_serialManager);
         }
 
         /// <summary>
@@ -64,29 +69,18 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// The handshake: the wake-up characters, Sync twice, the status check and, when asked, the
-        /// firmware version. Null when the radio is ready, else the message of the failed step.
+        /// LogErase's session handshake and, when asked, the firmware version check. Null when
+        /// the radio is ready, else the message of the failed step.
         /// </summary>
-        internal string Connect(bool checkFirmware)
+        private string connect(bool checkFirmware)
         {
-            _serialManager.SendSerial(SerialManager.SendCommand.CharCode50h);
-            _serialManager.SendSerial(SerialManager.SendCommand.CharCode30h);
-            _serialManager.SendSerial(SerialManager.SendCommand.StartCP);
-
-            var steps = new List<SerialManager.SendCommand> { SerialManager.SendCommand.Sync, SerialManager.SendCommand.Sync, SerialManager.SendCommand.CheckStatus };
-            if (checkFirmware)
+            string error = _session.Handshake();
+            if (error != null || !checkFirmware)
             {
-                steps.Add(SerialManager.SendCommand.FirmVer);
+                return error;
             }
-            foreach (SerialManager.SendCommand step in steps)
-            {
-                SerialStatus ret = sendSerial(step, () => _serialManager.SendSerial(step));
-                if (ret != SerialStatus.Success)
-                {
-                    return errorMessage(ret);
-                }
-            }
-            return null;
+            SerialStatus ret = sendSerial(SerialManager.SendCommand.FirmVer, () => _serialManager.SendSerial(SerialManager.SendCommand.FirmVer));
+            return ret == SerialStatus.Success ? null : errorMessage(ret);
         }
 
         /// <summary>
@@ -97,7 +91,7 @@ namespace SYVILIA
         internal string Run(BackgroundWorker worker, bool checkFirmware, IList<WriteArea> areas, byte[] image, bool write)
         {
             worker.ReportProgress(0, GALVORIO02Resources.Message00_03);
-            string error = Connect(checkFirmware);
+            string error = connect(checkFirmware);
             if (error != null)
             {
                 return error;
@@ -151,38 +145,24 @@ namespace SYVILIA
 
         /// <summary>
         /// Sends a command and waits for its reply, up to RetryCount attempts, as LogErase does.
-        /// A status reply, good or bad, is acknowledged with RepOK, and the status check backs off
-        /// between attempts.
         /// </summary>
         private SerialStatus sendSerial(SerialManager.SendCommand command, Func<bool> send)
         {
-            int retryInterval = GALVORIO02Utility.RetryInterval;
             int i = 0;
 
             // _currentCommand selects the reply checker, so it is set before sending.
             _Status = SerialStatus.Processing;
             _currentCommand = command;
-            while (true)
+            do
             {
                 _waitEvent.Reset();
                 if (send())
                 {
                     _waitEvent.WaitOne(GALVORIO02Utility.Timeout, false);
                 }
-                if (command == SerialManager.SendCommand.CheckStatus && _Status != SerialStatus.Processing)
-                {
-                    _serialManager.SendSerial(SerialManager.SendCommand.RepOK);
-                }
-                if (_Status == SerialStatus.Success || ++i >= GALVORIO02Utility.RetryCount)
-                {
-                    return _Status;
-                }
-                if (command == SerialManager.SendCommand.CheckStatus)
-                {
-                    retryInterval *= 2;
-                    Thread.Sleep(retryInterval);
-                }
-            }
+                i++;
+            } while (_Status != SerialStatus.Success && i < GALVORIO02Utility.RetryCount);
+            return _Status;
         }
 
         private void _serialManager_DataReceived(SerialManager.ReceiveResult result)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -15,46 +14,8 @@ namespace SYVILIA.Tests
     /// </summary>
     public class RadioTransferTests
     {
+        private static readonly string[] NoPositions = new string[0];
         private static readonly IndividualData Entry = new IndividualData { Index = 0, MMSI = "366123456", IndividualName = "BOAT ONE" };
-
-        /// <summary>
-        /// The radio stand-in of the tests' bin folder on a temp copy of an image, listed in a temp
-        /// SYVILIA_SERIAL_PORTS folder, with its port picked the way the program's start picks it.
-        /// </summary>
-        private sealed class Radio : IDisposable
-        {
-            internal readonly string ImagePath;
-            internal readonly string Link;
-            private readonly string _folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
-            private readonly Process _process;
-
-            internal Radio(byte[] image)
-            {
-                Directory.CreateDirectory(Path.Combine(_folder, "ports"));
-                Environment.SetEnvironmentVariable("SYVILIA_SERIAL_PORTS", Path.Combine(_folder, "ports"));
-                ImagePath = Path.Combine(_folder, "radio.bin");
-                File.WriteAllBytes(ImagePath, image);
-                _process = Process.Start(new ProcessStartInfo(TestData.ProgramFile("radio"), ImagePath) { UseShellExecute = false, RedirectStandardOutput = true });
-                Link = _process.StandardOutput.ReadLine().Substring("READY ".Length);
-                typeof(GALVORIO02Main).GetMethod("getStartIniFile", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            }
-
-            /// <summary>
-            /// Stops the stand-in without closing its port: it no longer answers.
-            /// </summary>
-            internal void Stop()
-            {
-                Process.Start("kill", "-STOP " + _process.Id).WaitForExit();
-            }
-
-            public void Dispose()
-            {
-                _process.Kill();
-                _process.WaitForExit();
-                Environment.SetEnvironmentVariable("SYVILIA_SERIAL_PORTS", null);
-                Directory.Delete(_folder, true);
-            }
-        }
 
         private static byte[] ShippedImage(Action<DataManager> edit = null)
         {
@@ -97,7 +58,7 @@ namespace SYVILIA.Tests
         public void ReadFromRadioLoadsTheRadiosDirectoryEntry(bool dealer)
         {
             var mode = dealer ? GALVORIO02Utility.StartupMode.SYVILIA : GALVORIO02Utility.StartupMode.GALVORIO03;
-            using (new Radio(ShippedImage(dm => dm.SetIndividualData(Entry))))
+            using (new RadioStandIn(NoPositions, ShippedImage(dm => dm.SetIndividualData(Entry))))
             {
                 TestData.UseShippedData(mode);
                 using (MainFrame frame = new MainFrame(mode))
@@ -122,7 +83,7 @@ namespace SYVILIA.Tests
         public void ProgramToRadioWritesTheEditIntoTheRadio(bool dealer, byte dealerOnlyByte)
         {
             var mode = dealer ? GALVORIO02Utility.StartupMode.SYVILIA : GALVORIO02Utility.StartupMode.GALVORIO03;
-            using (Radio radio = new Radio(ShippedImage(dm => dm.BinaryData[8] = 0x00)))
+            using (RadioStandIn radio = new RadioStandIn(NoPositions, ShippedImage(dm => dm.BinaryData[8] = 0x00)))
             {
                 TestData.UseShippedData(mode);
                 using (MainFrame frame = new MainFrame(mode))
@@ -139,18 +100,22 @@ namespace SYVILIA.Tests
                     Assert.False(data.WrittingRadio);
                 }
                 DataManager written = new DataManager(mode);
-                written.SetMemory(0, File.ReadAllBytes(radio.ImagePath));
+                written.SetMemory(0, File.ReadAllBytes(radio.File("radio.bin")));
                 Assert.Equal(Entry.IndividualName, written.GetIndividualData(0).IndividualName);
                 Assert.Equal(dealerOnlyByte, written.BinaryData[8]);
             }
         }
 
         [Fact]
-        public void PortMenuListsTheRadioAndNoneLeavesNoPortToOpen()
+        public void StartPicksTheRadiosPortAndThePortMenuStoresTheChoice()
         {
-            using (Radio radio = new Radio(ShippedImage()))
+            using (RadioStandIn radio = new RadioStandIn(NoPositions, ShippedImage()))
             {
-                Assert.Equal(radio.Link, ComPort());
+                string link = ComPort();
+                GALVORIO02Utility.SetRegistoryData(GALVORIO02Utility.RegistoryDataType.COMPort, "");
+                Environment.SetEnvironmentVariable("SYVILIA_SERIAL_PORTS", radio.File("ports"));
+                typeof(GALVORIO02Main).GetMethod("getStartIniFile", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                Assert.Equal(link, ComPort());
                 using (MainFrame frame = new MainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
                 {
                     frame.Initialize();
@@ -167,18 +132,18 @@ namespace SYVILIA.Tests
                     Assert.Equal(new[] { GALVORIO02Resources.Dialog01_14 }, Click(frame, "toolStripMenuItemProgramToRadio"));
 
                     items[1].PerformClick();
-                    Assert.Equal(radio.Link, ComPort());
+                    Assert.Equal(link, ComPort());
                 }
+                Environment.SetEnvironmentVariable("SYVILIA_SERIAL_PORTS", null);
             }
         }
 
         [Fact]
         public void SilentRadioEndsTheWriteWithNoAnswer()
         {
-            int timeout = GALVORIO02Utility.Timeout;
-            using (Radio radio = new Radio(ShippedImage()))
+            using (RadioStandIn radio = new RadioStandIn(NoPositions, ShippedImage()))
             {
-                radio.Stop();
+                radio.Signal("STOP");
                 DataManager data = TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
                 using (MainFrame frame = new MainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
                 {
@@ -190,13 +155,12 @@ namespace SYVILIA.Tests
                     Assert.False(data.WrittingRadio);
                 }
             }
-            GALVORIO02Utility.Timeout = timeout;
         }
 
         [Fact]
         public void DamagedImageFromTheRadioIsNotLoaded()
         {
-            using (new Radio(ShippedImage(dm => dm.BinaryData[198] = 0x77)))
+            using (new RadioStandIn(NoPositions, ShippedImage(dm => dm.BinaryData[198] = 0x77)))
             {
                 DataManager data = TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
                 using (MainFrame frame = new MainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
