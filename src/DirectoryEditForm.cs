@@ -193,12 +193,12 @@ namespace SYVILIA
 
         private void buttonDirectoryEditSave_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status58);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status28);
         }
 
         private void buttonDirectoryEditCancel_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status59);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status29);
         }
 
         #endregion

@@ -262,17 +262,17 @@ namespace SYVILIA
 
         private void buttonDirectoryNEW_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status55);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status25);
         }
 
         private void buttonDirectoryEDIT_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status56);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status26);
         }
 
         private void buttonDirectoryDELETE_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status57);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status27);
         }
 
         #endregion

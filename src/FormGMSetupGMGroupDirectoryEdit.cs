@@ -125,12 +125,12 @@ namespace SYVILIA
 
         private void textBoxGMGroupName_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status60);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status55);
         }
 
         private void textBoxGMGroupID_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status61);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status56);
         }
 
         private void comboBoxGMGroupMember_Enter(object sender, EventArgs e)

@@ -125,12 +125,12 @@ namespace SYVILIA
 
         private void textBoxRouteName_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status62);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status57);
         }
 
         private void comboBoxRouteMember_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status64);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status59);
         }
     }
 }

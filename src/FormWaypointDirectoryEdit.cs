@@ -122,12 +122,12 @@ namespace SYVILIA
 
         private void textBoxWaypointName_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status62);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status57);
         }
 
         private void maskedTextBoxWaypointPosition_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status63);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status58);
         }
 
         private void comboBoxWaypointHemisphere_Enter(object sender, EventArgs e)
