@@ -5,8 +5,9 @@ namespace SYVILIA
 {
     /// <summary>
     /// What the directory edit pages share: they show the record their list page selected, SAVE
-    /// checks and writes it and goes back to the list, CANCEL goes back after asking when the page
-    /// holds changes, and CheckData reports such changes to MainFrame.
+    /// checks and writes it (a new one even when untouched) and goes back to the list, CANCEL goes
+    /// back after asking when the page holds changes, and CheckData reports such changes, or what
+    /// is wrong with them, to MainFrame.
     /// </summary>
     public abstract partial class DirectoryEditForm : Form, IFormBase
     {
@@ -26,6 +27,11 @@ namespace SYVILIA
         private string _LoadedState;
 
         /// <summary>
+        /// Whether the page shows the directory's free slot, which SAVE fills.
+        /// </summary>
+        private bool _IsNew;
+
+        /// <summary>
         /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
         /// </summary>
         private bool _EnabledChanging;
@@ -43,10 +49,10 @@ namespace SYVILIA
         protected abstract string Caption { get; }
 
         /// <summary>
-        /// Fills the page with the record of the given index, or with a new record when the index
-        /// is the directory's free slot; false when there is no such record.
+        /// Fills the page with the record of the given index, or with a new record for the
+        /// directory's free slot; false when there is no such record.
         /// </summary>
-        private protected abstract bool LoadData(DataManager dataManager, int index);
+        private protected abstract bool LoadData(DataManager dataManager, int index, bool isNew);
 
         /// <summary>
         /// The values the page shows, as one text.
@@ -54,10 +60,14 @@ namespace SYVILIA
         protected abstract string PageState();
 
         /// <summary>
-        /// Checks the page and writes its record; the message to show when the input is refused,
-        /// or null once the record is written.
+        /// What is wrong with the input, as the message to show, or null when it can be written.
         /// </summary>
-        private protected abstract string SaveData(DataManager dataManager);
+        private protected abstract string CheckInput(DataManager dataManager);
+
+        /// <summary>
+        /// Writes the record the page shows.
+        /// </summary>
+        private protected abstract void WriteData(DataManager dataManager);
 
         /// <summary>
         /// Links the page to its list; the edit pages' SetDirectoryForm, which MainFrame calls.
@@ -100,7 +110,10 @@ namespace SYVILIA
 
             // The DataManager may have been replaced (New, Open, Read) since the list was shown, so
             // the record may be gone: the page then saves nothing.
-            bool loaded = this.LoadData(GALVORIO02Utility.GetDataManager(), _DirectoryForm.SelectedDataIndex);
+            DataManager dataManager = GALVORIO02Utility.GetDataManager();
+            int index = _DirectoryForm.SelectedDataIndex;
+            _IsNew = index == _DirectoryForm.GetNewDataIndex(dataManager);
+            bool loaded = this.LoadData(dataManager, index, _IsNew);
             this.buttonDirectoryEditSave.Enabled = loaded;
             _LoadedState = this.PageState();
 
@@ -143,13 +156,14 @@ namespace SYVILIA
         #region IFormBase
 
         /// <summary>
-        /// False, with the message to ask about, while the page holds changes that are not saved.
+        /// False while the page holds changes that are not saved, with what is wrong with them or
+        /// else that they are changes.
         /// </summary>
         public bool CheckData(out string errMessage)
         {
             if (this.PageState() != _LoadedState)
             {
-                errMessage = GALVORIO02Resources.Message00_18;
+                errMessage = this.CheckInput(GALVORIO02Utility.GetDataManager()) ?? GALVORIO02Resources.Message00_18;
                 return false;
             }
             errMessage = null;
@@ -170,17 +184,20 @@ namespace SYVILIA
 
         private void buttonDirectoryEditSave_Click(object sender, EventArgs e)
         {
-            if (this.PageState() != _LoadedState)
+            if (_IsNew || (this.PageState() != _LoadedState))
             {
                 DataManager dataManager = GALVORIO02Utility.GetDataManager();
-                string errMessage = this.SaveData(dataManager);
+                string errMessage = this.CheckInput(dataManager);
                 if (errMessage != null)
                 {
                     MessageBox.Show(errMessage, this.Caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
+                this.WriteData(dataManager);
                 // The directory setters of the DataManager do not set Edited themselves.
                 dataManager.Edited = true;
+                // The sorted write may move the record; nothing is pending until the next load.
+                _IsNew = false;
                 _LoadedState = this.PageState();
             }
             this.moveDirectory(false);

@@ -51,7 +51,7 @@ namespace SYVILIA
         /// <summary>
         /// Index of the free slot a new record takes, or -1 when the directory is full.
         /// </summary>
-        private protected abstract int GetNewDataIndex(DataManager dataManager);
+        internal abstract int GetNewDataIndex(DataManager dataManager);
 
         /// <summary>
         /// Deletes the records of the given indexes.

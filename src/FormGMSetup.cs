@@ -34,7 +34,7 @@ namespace SYVILIA
             get { return typeof(FormGMSetupGMGroupDirectoryEdit).Name; }
         }
 
-        private protected override int GetNewDataIndex(DataManager dataManager)
+        internal override int GetNewDataIndex(DataManager dataManager)
         {
             return dataManager.GetNewGMGroupDataIndex();
         }

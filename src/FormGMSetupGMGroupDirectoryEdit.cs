@@ -40,9 +40,9 @@ namespace SYVILIA
             get { return GALVORIO02Resources.Menu01_02; }
         }
 
-        private protected override bool LoadData(DataManager dataManager, int index)
+        private protected override bool LoadData(DataManager dataManager, int index, bool isNew)
         {
-            _GMGroupData = (index == dataManager.GetNewGMGroupDataIndex()) ? dataManager.GetNewGMGroupData() : dataManager.GetGMGroupData(index);
+            _GMGroupData = isNew ? dataManager.GetNewGMGroupData() : dataManager.GetGMGroupData(index);
             GMGroupData data = _GMGroupData ?? new GMGroupData();
             this.textBoxGMGroupName.Text = data.GMName;
             this.textBoxGMGroupID.Text = data.GMID;
@@ -86,41 +86,39 @@ namespace SYVILIA
 
         /// <summary>
         /// Refuses a blank or non-ASCII name, a GM ID that is not GMGroupIDLength digits, and a GM
-        /// ID another group holds; writes the group and sorts the directory.
+        /// ID another group holds.
         /// </summary>
-        private protected override string SaveData(DataManager dataManager)
+        private protected override string CheckInput(DataManager dataManager)
         {
-            string name = this.textBoxGMGroupName.Text;
-            if (!CheckName(name, GMNameLength))
-            {
-                this.textBoxGMGroupName.Focus();
-                return GALVORIO02Resources.Dialog00_25;
-            }
             string gmid = this.textBoxGMGroupID.Text;
             long number;
-            if ((gmid.Length != GALVORIO02Utility.GMGroupIDLength) || !long.TryParse(gmid, System.Globalization.NumberStyles.None, null, out number))
+            if (!CheckName(this.textBoxGMGroupName.Text, GMNameLength) || (gmid.Length != GALVORIO02Utility.GMGroupIDLength) || !long.TryParse(gmid, System.Globalization.NumberStyles.None, null, out number))
             {
-                this.textBoxGMGroupID.Focus();
                 return GALVORIO02Resources.Dialog00_25;
             }
             GMGroupData sameID = dataManager.GetGMGroupDataByGMID(gmid);
-            if ((sameID != null) && (sameID.Index != _GMGroupData.Index))
+            if ((sameID != null) && ((_GMGroupData == null) || (sameID.Index != _GMGroupData.Index)))
             {
-                this.textBoxGMGroupID.Focus();
                 return GALVORIO02Resources.Dialog00_26;
             }
+            return null;
+        }
 
+        /// <summary>
+        /// Writes the group and sorts the directory.
+        /// </summary>
+        private protected override void WriteData(DataManager dataManager)
+        {
             GMGroupData data = new GMGroupData();
             data.Index = _GMGroupData.Index;
-            data.GMName = name;
-            data.GMID = gmid;
+            data.GMName = this.textBoxGMGroupName.Text;
+            data.GMID = this.textBoxGMGroupID.Text;
             data.Enable = true;
             for (int i = 0; i < this._MemberComboBoxes.Length; i++)
             {
                 data.MemberIDArray[i] = (string)this._MemberComboBoxes[i].SelectedValue ?? string.Empty;
             }
             dataManager.SetGMGroupDataWithSort(data);
-            return null;
         }
 
         private void textBoxGMGroupName_Enter(object sender, EventArgs e)

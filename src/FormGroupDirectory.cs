@@ -37,12 +37,12 @@ namespace SYVILIA
             return entries;
         }
 
-        private protected override int getNewIndex(DataManager dataManager)
+        internal override int GetNewDataIndex(DataManager dataManager)
         {
             return dataManager.GetNewGroupDataIndex();
         }
 
-        private protected override void deleteEntries(DataManager dataManager, List<int> indexList)
+        private protected override void DeleteData(DataManager dataManager, List<int> indexList)
         {
             dataManager.DeleteGroupData(indexList);
         }

@@ -17,11 +17,6 @@ namespace SYVILIA
             get { return GALVORIO02Resources.Menu01_01_01; }
         }
 
-        protected override string DirectoryFormName
-        {
-            get { return typeof(FormIndividualDirectory).Name; }
-        }
-
         protected override int MMSILength
         {
             get { return GALVORIO02Utility.IndividualMMSILength; }

@@ -31,7 +31,7 @@ namespace SYVILIA
             get { return typeof(FormRouteDirectoryEdit).Name; }
         }
 
-        private protected override int GetNewDataIndex(DataManager dataManager)
+        internal override int GetNewDataIndex(DataManager dataManager)
         {
             return dataManager.GetNewRouteDataIndex();
         }

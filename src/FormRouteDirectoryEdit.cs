@@ -44,9 +44,9 @@ namespace SYVILIA
             get { return GALVORIO02Resources.Menu01_03_02; }
         }
 
-        private protected override bool LoadData(DataManager dataManager, int index)
+        private protected override bool LoadData(DataManager dataManager, int index, bool isNew)
         {
-            _RouteData = (index == dataManager.GetNewRouteDataIndex()) ? dataManager.GetNewRouteData() : dataManager.GetRouteData(index);
+            _RouteData = isNew ? dataManager.GetNewRouteData() : dataManager.GetRouteData(index);
             RouteData data = _RouteData ?? new RouteData();
             this.textBoxRouteName.Text = data.RouteName;
 
@@ -88,39 +88,45 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// Refuses a blank or non-ASCII name and a route without waypoints, which the DataManager
-        /// would not read back; writes the waypoints from the first slot on, without the empty
-        /// ones, and sorts the directory.
+        /// The picked waypoints in order, without the empty slots.
         /// </summary>
-        private protected override string SaveData(DataManager dataManager)
+        private List<int> getMembers()
         {
-            string name = this.textBoxRouteName.Text;
-            if (!CheckName(name, RouteNameLength))
-            {
-                this.textBoxRouteName.Focus();
-                return GALVORIO02Resources.Dialog00_25;
-            }
-
-            RouteData data = new RouteData();
-            data.Index = _RouteData.Index;
-            data.RouteName = name;
-            data.Enable = true;
-            int count = 0;
+            List<int> members = new List<int>();
             foreach (ComboBox comboBox in this._MemberComboBoxes)
             {
                 if ((comboBox.SelectedValue != null) && ((int)comboBox.SelectedValue != NoWaypoint))
                 {
-                    data.MemberNumberArray[count] = (int)comboBox.SelectedValue;
-                    count++;
+                    members.Add((int)comboBox.SelectedValue);
                 }
             }
-            if (count == 0)
+            return members;
+        }
+
+        /// <summary>
+        /// Refuses a blank or non-ASCII name and a route without waypoints, which the DataManager
+        /// would not read back.
+        /// </summary>
+        private protected override string CheckInput(DataManager dataManager)
+        {
+            if (!CheckName(this.textBoxRouteName.Text, RouteNameLength) || (this.getMembers().Count == 0))
             {
-                this._MemberComboBoxes[0].Focus();
                 return GALVORIO02Resources.Dialog00_25;
             }
-            dataManager.SetRouteDataWithSort(data);
             return null;
+        }
+
+        /// <summary>
+        /// Writes the route, its waypoints from the first slot on, and sorts the directory.
+        /// </summary>
+        private protected override void WriteData(DataManager dataManager)
+        {
+            RouteData data = new RouteData();
+            data.Index = _RouteData.Index;
+            data.RouteName = this.textBoxRouteName.Text;
+            data.Enable = true;
+            this.getMembers().CopyTo(data.MemberNumberArray);
+            dataManager.SetRouteDataWithSort(data);
         }
 
         private void textBoxRouteName_Enter(object sender, EventArgs e)

@@ -32,7 +32,7 @@ namespace SYVILIA
             get { return typeof(FormWaypointDirectoryEdit).Name; }
         }
 
-        private protected override int GetNewDataIndex(DataManager dataManager)
+        internal override int GetNewDataIndex(DataManager dataManager)
         {
             return dataManager.GetNewWaypointDataIndex();
         }

@@ -47,11 +47,11 @@ namespace SYVILIA
             get { return GALVORIO02Resources.Menu01_03_01; }
         }
 
-        private protected override bool LoadData(DataManager dataManager, int index)
+        private protected override bool LoadData(DataManager dataManager, int index, bool isNew)
         {
             // A new waypoint gets the next free registration number; an edited one keeps its own,
             // which the routes refer to.
-            _WaypointData = (index == dataManager.GetNewWaypointDataIndex()) ? dataManager.GetNewWaypointData() : dataManager.GetWaypointData(index);
+            _WaypointData = isNew ? dataManager.GetNewWaypointData() : dataManager.GetWaypointData(index);
             WaypointData data = _WaypointData ?? new WaypointData();
             _LocationFormat = (GALVORIO02Utility.LocationFormatType)dataManager.GetData(DataManager.DataManagerID.LocationFormat);
 
@@ -83,41 +83,39 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// Refuses a blank or non-ASCII name and a position that is incomplete or out of range;
-        /// writes the waypoint and sorts the directory.
+        /// Refuses a blank or non-ASCII name and a position that is incomplete or out of range.
         /// </summary>
-        private protected override string SaveData(DataManager dataManager)
+        private protected override string CheckInput(DataManager dataManager)
         {
-            string name = this.textBoxWaypointName.Text;
-            if (!CheckName(name, WPTNameLength))
+            string value;
+            if (!CheckName(this.textBoxWaypointName.Text, WPTNameLength)
+                || !GALVORIO02Utility.CreateBCDText(this.maskedTextBoxWaypointLat.Text, _LocationFormat, true, out value)
+                || !GALVORIO02Utility.CreateBCDText(this.maskedTextBoxWaypointLon.Text, _LocationFormat, false, out value))
             {
-                this.textBoxWaypointName.Focus();
                 return GALVORIO02Resources.Dialog00_25;
             }
-            string lat;
-            if (!GALVORIO02Utility.CreateBCDText(this.maskedTextBoxWaypointLat.Text, _LocationFormat, true, out lat))
-            {
-                this.maskedTextBoxWaypointLat.Focus();
-                return GALVORIO02Resources.Dialog00_25;
-            }
-            string lon;
-            if (!GALVORIO02Utility.CreateBCDText(this.maskedTextBoxWaypointLon.Text, _LocationFormat, false, out lon))
-            {
-                this.maskedTextBoxWaypointLon.Focus();
-                return GALVORIO02Resources.Dialog00_25;
-            }
+            return null;
+        }
 
+        /// <summary>
+        /// Writes the waypoint and sorts the directory.
+        /// </summary>
+        private protected override void WriteData(DataManager dataManager)
+        {
+            string lat;
+            string lon;
+            GALVORIO02Utility.CreateBCDText(this.maskedTextBoxWaypointLat.Text, _LocationFormat, true, out lat);
+            GALVORIO02Utility.CreateBCDText(this.maskedTextBoxWaypointLon.Text, _LocationFormat, false, out lon);
             WaypointData data = new WaypointData();
             data.Index = _WaypointData.Index;
             data.Number = _WaypointData.Number;
-            data.WPTName = name;
+            data.WPTName = this.textBoxWaypointName.Text;
             data.PositionLat = lat;
             data.PositionLatNS = (byte)(GALVORIO02Utility.NS)Enum.Parse(typeof(GALVORIO02Utility.NS), (string)this.comboBoxWaypointLatNS.SelectedItem);
             data.PositionLon = lon;
             data.PositionLonEW = (byte)(GALVORIO02Utility.EW)Enum.Parse(typeof(GALVORIO02Utility.EW), (string)this.comboBoxWaypointLonEW.SelectedItem);
             data.Enable = true;
             dataManager.SetWaypointDataWithSort(data);
-            return null;
         }
 
         private void textBoxWaypointName_Enter(object sender, EventArgs e)
