@@ -114,7 +114,7 @@ namespace SYVILIA
         /// </summary>
         private void textBoxDSCLogData_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status59);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status61);
         }
 
         #endregion

@@ -101,7 +101,7 @@ namespace SYVILIA
         /// </summary>
         private void dataGridViewTransmittedLogs_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status57);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status60);
         }
 
         /// <summary>
