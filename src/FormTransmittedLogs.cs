@@ -1,19 +1,12 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace SYVILIA
 {
     /// <summary>
-    /// Transmitted DSC log list.
+    /// The transmitted DSC log: a row per call the radio sent.
     /// </summary>
-    public partial class FormTransmittedLogs : Form, IFormBase
+    public partial class FormTransmittedLogs : LogListForm
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormTransmittedLogs()
         {
             _Initializing = true;
@@ -21,24 +14,35 @@ namespace SYVILIA
             _Initializing = false;
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager: one row per log entry, with the columns
-        /// and numbering of the DSC log print (PrintFormat.GetDSCLogDataString), in the screen
-        /// texts that keep their line breaks.
-        /// </summary>
-        public override void Refresh()
+        protected override int MaxCount
         {
-            _Initializing = true;
+            get { return GALVORIO02Utility.MaxTransmittedLogDataCount; }
+        }
 
-            DataManager dataManager = GALVORIO02Utility.GetDataManager();
-            List<TransmittedLogData> logs = (List<TransmittedLogData>)dataManager.GetData(DataManager.DataManagerID.TransmittedLogs);
-            List<string[]> rows = new List<string[]>();
-            for (int i = 0; i < logs.Count; i++)
+        protected override string NumberFormat
+        {
+            get { return "D2"; }
+        }
+
+        protected override string Caption
+        {
+            get { return GALVORIO02Resources.CaptionTransmittedLogs; }
+        }
+
+        private protected override void DeleteLogs(DataManager dataManager, List<int> indexList)
+        {
+            dataManager.DeleteTransmittedLogData(indexList);
+        }
+
+        /// <summary>
+        /// A row per entry, with the columns of the DSC log print in the screen texts, which keep
+        /// their line breaks.
+        /// </summary>
+        private protected override void FillPage(DataManager dataManager)
+        {
+            foreach (TransmittedLogData log in (List<TransmittedLogData>)dataManager.GetData(DataManager.DataManagerID.TransmittedLogs))
             {
-                TransmittedLogData log = logs[i];
-                rows.Add(new string[] {
-                    log.Index.ToString(),
-                    (i + 1).ToString("D2"),
+                this.AddRow(log.Index,
                     log.GetDateTimeUIString(),
                     log.GetCallString(),
                     log.GetCategoryNatureOfString(),
@@ -46,80 +50,8 @@ namespace SYVILIA
                     log.GetTelec1String(),
                     log.GetPositionCHString(),
                     log.GetPositionTimeString(),
-                    log.GetStatusString() });
+                    log.GetStatusString());
             }
-            FormDSCLogData.FillLogGrid(this.dataGridViewTransmittedLogs, rows, this.textBoxTransmittedLogsNumber, GALVORIO02Utility.MaxTransmittedLogDataCount, "D2", this.buttonTransmittedLogsDELETE);
-
-            _Initializing = false;
-            base.Refresh();
         }
-
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
-        {
-            errMessage = null;
-            return true;
-        }
-
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
-        {
-            this.Focus();
-        }
-
-        #endregion
-
-        #region Events
-
-        /// <summary>
-        /// Deletes the selected log entries after asking.
-        /// </summary>
-        private void buttonTransmittedLogsDELETE_Click(object sender, EventArgs e)
-        {
-            FormDSCLogData.DeleteSelectedLogs(this, this.dataGridViewTransmittedLogs, this.columnTransmittedLogsIndex, GALVORIO02Resources.CaptionTransmittedLogs,
-                (dataManager, indexList) => dataManager.DeleteTransmittedLogData(indexList));
-        }
-
-        /// <summary>
-        /// Delete is enabled while at least one row is selected.
-        /// </summary>
-        private void dataGridViewTransmittedLogs_SelectionChanged(object sender, EventArgs e)
-        {
-            if (_Initializing)
-                return;
-            this.buttonTransmittedLogsDELETE.Enabled = (this.dataGridViewTransmittedLogs.SelectedRows.Count > 0);
-        }
-
-        /// <summary>
-        /// Shows the help of the log list in the status bar.
-        /// </summary>
-        private void dataGridViewTransmittedLogs_Enter(object sender, EventArgs e)
-        {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status60);
-        }
-
-        /// <summary>
-        /// Shows the help of the Delete button in the status bar.
-        /// </summary>
-        private void buttonTransmittedLogsDELETE_Enter(object sender, EventArgs e)
-        {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status27);
-        }
-
-        /// <summary>
-        /// The count box is read-only.
-        /// </summary>
-        private void textBoxTransmittedLogsNumber_Enter(object sender, EventArgs e)
-        {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status12);
-        }
-
-        #endregion
     }
 }
