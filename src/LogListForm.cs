@@ -16,11 +16,6 @@ namespace SYVILIA
         /// </summary>
         protected bool _Initializing;
 
-        /// <summary>
-        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
-        /// </summary>
-        private bool _EnabledChanging;
-
         protected LogListForm()
         {
             _Initializing = true;
@@ -71,11 +66,6 @@ namespace SYVILIA
         /// </summary>
         public override void Refresh()
         {
-            if (_EnabledChanging)
-            {
-                base.Refresh();
-                return;
-            }
             _Initializing = true;
 
             this.dataGridViewLogs.Rows.Clear();
@@ -92,17 +82,6 @@ namespace SYVILIA
 
             _Initializing = false;
             base.Refresh();
-        }
-
-        /// <summary>
-        /// Mono refreshes a control whose Enabled changes, as every page's does while a message box
-        /// is open; the list then keeps the rows the user selected.
-        /// </summary>
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            _EnabledChanging = true;
-            base.OnEnabledChanged(e);
-            _EnabledChanging = false;
         }
 
         #region IFormBase
