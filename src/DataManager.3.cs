@@ -237,6 +237,8 @@ namespace SYVILIA
             // +1, mask 0x40.
             setBool(scanMem, expChannelScanMemData.MemoryPosition, expChannelData.Index, true); // indexDirect
 
+            // edited flag, as SetChannelData and SetWeatherChannelData set it
+            this.Edited = true;
         }
 
         /// <summary>

@@ -1076,8 +1076,7 @@ namespace SYVILIA
 
         #region カーソルをＤＳＣ機能設定の「ポジ要求メニュー表示」コンボボックスに移動したら、ステータスバーに表示
         /// <summary>
-        /// The position request menu dropdown shows the same Status03 help text. No change handler
-        /// for it appears here.
+        /// The position request menu dropdown shows the same Status03 help text.
         /// </summary>
         private void comboBoxAdvancedSetupPOSRequestMenu_Enter(object sender, EventArgs e)
         {

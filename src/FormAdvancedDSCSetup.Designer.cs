@@ -1136,6 +1136,7 @@ namespace SYVILIA
             this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory.TabIndex = 49;
             this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory.Text = "Individual DIR";
             this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory.UseVisualStyleBackColor = true;
+            this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory.Click += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Click);
             this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory.Enter += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Enter);
             // 
             // buttonAdvancedSetupDSCSetup2DataClearGroupDirectory
@@ -1146,6 +1147,7 @@ namespace SYVILIA
             this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory.TabIndex = 50;
             this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory.Text = "Group DIR";
             this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory.UseVisualStyleBackColor = true;
+            this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory.Click += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Click);
             this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory.Enter += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Enter);
             // 
             // buttonAdvancedSetupDSCSetup2DataClearMMSI
@@ -1156,6 +1158,7 @@ namespace SYVILIA
             this.buttonAdvancedSetupDSCSetup2DataClearMMSI.TabIndex = 51;
             this.buttonAdvancedSetupDSCSetup2DataClearMMSI.Text = "MMSI";
             this.buttonAdvancedSetupDSCSetup2DataClearMMSI.UseVisualStyleBackColor = true;
+            this.buttonAdvancedSetupDSCSetup2DataClearMMSI.Click += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearMMSI_Click);
             this.buttonAdvancedSetupDSCSetup2DataClearMMSI.Enter += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearMMSI_Enter);
             // 
             // buttonAdvancedSetupDSCSetup2DataClearALLClear
@@ -1166,6 +1169,7 @@ namespace SYVILIA
             this.buttonAdvancedSetupDSCSetup2DataClearALLClear.TabIndex = 52;
             this.buttonAdvancedSetupDSCSetup2DataClearALLClear.Text = "All Clear";
             this.buttonAdvancedSetupDSCSetup2DataClearALLClear.UseVisualStyleBackColor = true;
+            this.buttonAdvancedSetupDSCSetup2DataClearALLClear.Click += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearALLClear_Click);
             this.buttonAdvancedSetupDSCSetup2DataClearALLClear.Enter += new System.EventHandler(this.buttonAdvancedSetupDSCSetup2DataClearALLClear_Enter);
             // 
             // labelAdvancedSetupIndividualReplyMenu
@@ -1219,6 +1223,7 @@ namespace SYVILIA
             this.comboBoxAdvancedSetupPOSRequestMenu.Name = "comboBoxAdvancedSetupPOSRequestMenu";
             this.comboBoxAdvancedSetupPOSRequestMenu.Size = new System.Drawing.Size(74, 23);
             this.comboBoxAdvancedSetupPOSRequestMenu.TabIndex = 55;
+            this.comboBoxAdvancedSetupPOSRequestMenu.SelectedIndexChanged += new System.EventHandler(this.comboBoxAdvancedSetupPOSRequestMenu_SelectedIndexChanged);
             this.comboBoxAdvancedSetupPOSRequestMenu.Enter += new System.EventHandler(this.comboBoxAdvancedSetupPOSRequestMenu_Enter);
             // 
             // FormAdvancedDSCSetup

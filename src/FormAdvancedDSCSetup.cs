@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -375,6 +376,9 @@ namespace SYVILIA
                 Enum.Parse(typeof(GALVORIO02Utility.IndividualACKMenu), Convert.ToInt32(individual_ack_menu).ToString());
             comboBoxAdvancedSetupIndividualACKMenu.SelectedItem = individual_ack_menu2.ToString();
 
+            //Position Reply Menu
+            bool position_reply_menu = (bool)dm.GetData(DataManager.DataManagerID.PositionReplyMenu);
+            comboBoxAdvancedSetupPOSRequestMenu.SelectedItem = Enum.GetName(typeof(GALVORIO02Utility.PositionReplyMenu), Convert.ToInt32(position_reply_menu));
 
 			//Initializing
 			_Initializing = false;
@@ -663,6 +667,139 @@ namespace SYVILIA
 			bool power_bool = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO02Utility.IndividualCallSafetyPower), str));
 
 			dm.SetData(DataManager.DataManagerID.IndividualCallSafetyPower, power_bool);
+		}
+		#endregion
+
+		/// <summary>
+		/// Stores whether the position reply menu is shown, by the same zero/non-zero rule as its
+		/// two neighbours.
+		/// </summary>
+		private void comboBoxAdvancedSetupPOSRequestMenu_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			if (_Initializing)
+			{
+				return;
+			}
+			string str = comboBoxAdvancedSetupPOSRequestMenu.SelectedItem as string;
+			GALVORIO02Utility.GetDataManager().SetData(DataManager.DataManagerID.PositionReplyMenu,
+				Convert.ToBoolean(Enum.Parse(typeof(GALVORIO02Utility.PositionReplyMenu), str)));
+		}
+
+		#region Data clear
+		/// <summary>
+		/// Empties the individual directory after a confirmation.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Click(object sender, EventArgs e)
+		{
+			if (confirmClear(GALVORIO02Resources.Status65))
+			{
+				clearIndividualDirectory(GALVORIO02Utility.GetDataManager());
+				endClear(GALVORIO02Resources.Dialog00_01, GALVORIO02Resources.CaptionClear);
+			}
+		}
+
+		/// <summary>
+		/// Empties the group directory after a confirmation.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Click(object sender, EventArgs e)
+		{
+			if (confirmClear(GALVORIO02Resources.Status66))
+			{
+				clearGroupDirectory(GALVORIO02Utility.GetDataManager());
+				endClear(GALVORIO02Resources.Dialog00_01, GALVORIO02Resources.CaptionClear);
+			}
+		}
+
+		/// <summary>
+		/// Blanks the user MMSI after a confirmation, so the DSC page can register one again.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearMMSI_Click(object sender, EventArgs e)
+		{
+			DataManager dm = GALVORIO02Utility.GetDataManager();
+			if (String.IsNullOrEmpty((string)dm.GetData(DataManager.DataManagerID.UserMMSI)))
+			{
+				MessageBox.Show(GALVORIO02Resources.Dialog05_02_04, GALVORIO02Resources.CaptionMMSIClear, MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
+			}
+			if (MessageBox.Show(GALVORIO02Resources.Dialog05_02_01, GALVORIO02Resources.CaptionMMSIClear, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+			{
+				clearUserMMSI(dm);
+				endClear(GALVORIO02Resources.Dialog05_02_02, GALVORIO02Resources.CaptionMMSIClear);
+			}
+		}
+
+		/// <summary>
+		/// Empties both directories and blanks the user MMSI after one confirmation.
+		/// </summary>
+		private void buttonAdvancedSetupDSCSetup2DataClearALLClear_Click(object sender, EventArgs e)
+		{
+			if (confirmClear(GALVORIO02Resources.Status68))
+			{
+				DataManager dm = GALVORIO02Utility.GetDataManager();
+				clearIndividualDirectory(dm);
+				clearGroupDirectory(dm);
+				clearUserMMSI(dm);
+				endClear(GALVORIO02Resources.Dialog00_01, GALVORIO02Resources.CaptionClear);
+			}
+		}
+
+		/// <summary>
+		/// Asks before a directory clear; the message is the button's own help text.
+		/// </summary>
+		private bool confirmClear(string message)
+		{
+			return MessageBox.Show(message, GALVORIO02Resources.CaptionClear, MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK;
+		}
+
+		/// <summary>
+		/// Marks the data as changed (the delete methods do not), shows the page again and reports.
+		/// </summary>
+		private void endClear(string message, string caption)
+		{
+			GALVORIO02Utility.GetDataManager().Edited = true;
+			this.Refresh();
+			MessageBox.Show(message, caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+
+		/// <summary>
+		/// Deletes every individual entry; DeleteIndividualData also drops them from the GM groups.
+		/// </summary>
+		private static void clearIndividualDirectory(DataManager dm)
+		{
+			List<int> indexList = new List<int>();
+			foreach (IndividualData data in (List<IndividualData>)dm.GetData(DataManager.DataManagerID.IndividualDirectory))
+			{
+				indexList.Add(data.Index);
+			}
+			dm.DeleteIndividualData(indexList);
+		}
+
+		/// <summary>
+		/// Deletes every group entry.
+		/// </summary>
+		private static void clearGroupDirectory(DataManager dm)
+		{
+			List<int> indexList = new List<int>();
+			foreach (GroupData data in (List<GroupData>)dm.GetData(DataManager.DataManagerID.GroupDirectory))
+			{
+				indexList.Add(data.Index);
+			}
+			dm.DeleteGroupData(indexList);
+		}
+
+		/// <summary>
+		/// Writes the user MMSI as all-F bytes, which reads back empty (SetData would pad an empty
+		/// MMSI with zeros), and resets its registration count.
+		/// </summary>
+		private static void clearUserMMSI(DataManager dm)
+		{
+			byte[] blank = new byte[dm.GetMemorySize(DataManager.DataManagerID.UserMMSI)];
+			for (int i = 0; i < blank.Length; i++)
+			{
+				blank[i] = 0xFF;
+			}
+			dm.SetMemory(dm.GetMemoryPosition(DataManager.DataManagerID.UserMMSI), blank);
+			dm.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, 0);
 		}
 		#endregion
 	}

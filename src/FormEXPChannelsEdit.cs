@@ -37,6 +37,15 @@ namespace SYVILIA
         /// </summary>
         public override void Refresh()
         {
+            // MainFrame refreshes this page while it is hidden, before showing it. Mono also calls
+            // Refresh on the shown page when a message box disables and re-enables the window;
+            // that call only repaints, so the input being edited survives the message.
+            if (this.Visible)
+            {
+                base.Refresh();
+                return;
+            }
+
             _Initializing = true;
 
             /// データマネジャを取得

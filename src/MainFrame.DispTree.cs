@@ -199,6 +199,19 @@ namespace SYVILIA
             }
         }
 
+        /// <summary>
+        /// Selects the node with this Name (its resource key) at any level; a hidden node is not
+        /// in the tree and is not selected.
+        /// </summary>
+        internal void SetSelectedNodeByName(String name)
+        {
+            var node = findNode(name);
+            if (node != null)
+            {
+                treeViewStart.SelectedNode = node;
+            }
+        }
+
         // "NO"が押されたら
         private bool beforeSwitchintgDisplayForDirEditCancel()
         {
