@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
@@ -67,11 +68,10 @@ namespace SYVILIA
             {
                 if (string.IsNullOrEmpty(s.Value) == false) _PoDictionary.Add(s.Key, s.Value);
             }
-            this.columnUsableChannelsCHGroup1PO.DisplayMember = "Value";
-            this.columnUsableChannelsCHGroup1PO.ValueMember = "Key";
-            // Each item is a KeyValuePair: the name is shown, and the int key is stored in the
-            // cell.
-            this.columnUsableChannelsCHGroup1PO.DataSource = new BindingSource(_PoDictionary, null);
+            // The items are the names, as in the SIMP/DUP and P-UP columns: the cell holds the name
+            // and CellValueChanged looks its key up (Mono's combo cell maps no DisplayMember or
+            // ValueMember of a data source).
+            this.columnUsableChannelsCHGroup1PO.Items.AddRange(_PoDictionary.Values.ToArray());
 
             //列の"P-UP"
             this.columnUsableChannelsCHGroup1PUP.Items.AddRange(Enum.GetNames(typeof(GALVORIO02Utility.PUP)));
@@ -169,7 +169,7 @@ namespace SYVILIA
                 row.Cells[this.columnUsableChannelsCHGroup1ChannelName.Index].Value = data.Name;
 
                 //PO
-                if (this._PoDictionary.ContainsKey(data.TXPO)) row.Cells[this.columnUsableChannelsCHGroup1PO.Index].Value = data.TXPO;
+                if (this._PoDictionary.ContainsKey(data.TXPO)) row.Cells[this.columnUsableChannelsCHGroup1PO.Index].Value = _PoDictionary[data.TXPO];
 
                 //TX-POがOFF,HIGHの場合P-UPは読み取り専用
                 if (data.TXPO == GALVORIO02Utility.TXPO_OFF_VALUE || data.TXPO == GALVORIO02Utility.TXPO_HI_VALUE)
@@ -328,8 +328,9 @@ namespace SYVILIA
             //PO
             if (e.ColumnIndex == this.columnUsableChannelsCHGroup1PO.Index)
             {
-                // The cell holds the int dictionary key because ValueMember is "Key".
-                int value = (int)this.dataGridViewUsableChannelsCHGroup1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                // The cell holds the name; its dictionary key is the TX-PO value.
+                string name = (string)this.dataGridViewUsableChannelsCHGroup1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                int value = _PoDictionary.First(po => po.Value == name).Key;
                 int index = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup1.Rows[e.RowIndex].Cells[columnUsableChannelsCHGroup1Index.Index].Value);
                 ChannelData channelData = manager.GetChannelData(1, index, true);
 

@@ -53,11 +53,10 @@ namespace SYVILIA
                     _PoDictionary.Add(item.Key, item.Value);
                 }
             }
-            this.columnUsableChannelsCHGroup2PO.DisplayMember = "Value";
-            this.columnUsableChannelsCHGroup2PO.ValueMember = "Key";
-            // Binding over the dictionary gives KeyValuePair items: the label is shown and the int
-            // key is stored, so the PO cell value is an int.
-            this.columnUsableChannelsCHGroup2PO.DataSource = new BindingSource(_PoDictionary, null);
+            // The items are the names, as in the SIMP/DUP and P-UP columns: the cell holds the name
+            // and CellValueChanged looks its key up (Mono's combo cell maps no DisplayMember or
+            // ValueMember of a data source).
+            this.columnUsableChannelsCHGroup2PO.Items.AddRange(_PoDictionary.Values.ToArray());
 
             // Like SIMP/DUP, the P-UP cells hold enum names that are parsed back when saved.
             this.columnUsableChannelsCHGroup2PUP.Items.AddRange((string[])Enum.GetNames(typeof(GALVORIO02Utility.PUP)));
@@ -179,7 +178,7 @@ namespace SYVILIA
                 {
                     // Set only when TXPO has a labelled entry, so unlisted power values leave the
                     // cell empty.
-                    row.Cells[this.columnUsableChannelsCHGroup2PO.Index].Value = channelData.TXPO;
+                    row.Cells[this.columnUsableChannelsCHGroup2PO.Index].Value = _PoDictionary[channelData.TXPO];
                 }
 
                 // P_UP
@@ -355,8 +354,9 @@ namespace SYVILIA
             // P/O
             else if (e.ColumnIndex == this.columnUsableChannelsCHGroup2PO.Index)
             {
-                // An int because the PO column stores the dictionary key.
-                int po = (int)this.dataGridViewUsableChannelsCHGroup2.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                // The PO column holds the name; its dictionary key is the TX-PO value.
+                string poName = (string)this.dataGridViewUsableChannelsCHGroup2.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                int po = _PoDictionary.First(item => item.Value == poName).Key;
                 int index = Convert.ToInt32(dataGridViewUsableChannelsCHGroup2.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup2Index.Index].Value);
 
                 ChannelData channel = dm.GetChannelData(2, index, true);

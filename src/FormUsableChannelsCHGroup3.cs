@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SYVILIA
@@ -83,11 +84,10 @@ namespace SYVILIA
                 }
             }
 
-            // Value is shown and Key is stored, so the PO cell holds the int key. CellValueChanged
-            // casts it with (int) on that basis.
-            this.columnUsableChannelsCHGroup3PO.DisplayMember = "Value";
-            this.columnUsableChannelsCHGroup3PO.ValueMember = "Key";
-            this.columnUsableChannelsCHGroup3PO.DataSource = new BindingSource(_PoDictionary, null);
+            // The items are the names, as in the SIMP/DUP and P-UP columns: the cell holds the name
+            // and CellValueChanged looks its key up (Mono's combo cell maps no DisplayMember or
+            // ValueMember of a data source).
+            this.columnUsableChannelsCHGroup3PO.Items.AddRange(_PoDictionary.Values.ToArray());
 
 
             // P-UPの初期化
@@ -229,8 +229,8 @@ namespace SYVILIA
                 if (_PoDictionary.ContainsKey(d.TXPO))
                 {
                     // A TXPO value missing from the list leaves the cell empty, because a combo
-                    // cell value outside its data source would be invalid.
-                    row.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = d.TXPO;
+                    // cell value outside its items would be invalid.
+                    row.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = _PoDictionary[d.TXPO];
                 }
 
                 // P-UP
@@ -411,7 +411,9 @@ namespace SYVILIA
             if(e.ColumnIndex == this.columnUsableChannelsCHGroup3PO.Index)
             {
                 //データ更新(PO）
-                int wkTXPO = (int)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                // The cell holds the name; its dictionary key is the TX-PO value.
+                string wkPOName = (string)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                int wkTXPO = _PoDictionary.First(kv => kv.Value == wkPOName).Key;
                 // The Index column is read again instead of using the row number, because the
                 // saved data is looked up by channel index.
                 int wkChIndex = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup3Index.Index].Value);

@@ -531,6 +531,10 @@ namespace SYVILIA
                     // The form type needs a public parameterless constructor.
                     Object obj = type.InvokeMember(null, BindingFlags.CreateInstance | BindingFlags.Public | BindingFlags.Instance, null, null, null);
                     form = obj as Form;
+                    // Under Mono a page creates its binding context when a grid first reads a
+                    // combo cell's items, which ends that first cell edit with an empty value;
+                    // giving the page one now leaves its edits alone.
+                    form.BindingContext = new BindingContext();
                     _CreateForm.Add(controlName, form);
                     // TopLevel must be false before the form is added to a panel, because WinForms
                     // refuses to add a top-level form as a child control.

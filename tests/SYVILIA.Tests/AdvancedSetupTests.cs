@@ -261,7 +261,7 @@ namespace SYVILIA.Tests
         }
 
         [Fact]
-        public void UsableGroupPageListsEveryChannelAndDisablesOne()
+        public void UsableGroupPageSetsAChannelsPowerByNameAndDisablesIt()
         {
             using (DealerWindow window = new DealerWindow())
             {
@@ -269,11 +269,19 @@ namespace SYVILIA.Tests
                 FormUsableChannelsCHGroup2 page = window.Open<FormUsableChannelsCHGroup2>(GALVORIO02Resources.Menu04_03_02);
                 DataGridView grid = TestData.Field<DataGridView>(page, "dataGridViewUsableChannelsCHGroup2");
                 Assert.Equal(Count(window.Data, DataManager.DataManagerID.ChannelGroup2ALL), grid.Rows.Count);
-                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => (bool)r.Cells[2].Value);
+                int row = grid.Rows.Cast<DataGridViewRow>().First(r => (bool)r.Cells[2].Value && "HI".Equals(r.Cells[7].Value)).Index;
+                int index = Convert.ToInt32(grid.Rows[row].Cells[0].Value);
 
-                row.Selected = true;
-                row.Cells[2].Value = false;
+                // The first combo edit of a page, as a user makes it.
+                grid.Rows[row].Selected = true;
+                grid.CurrentCell = grid.Rows[row].Cells[7];
+                Assert.True(grid.BeginEdit(false));
+                ((ComboBox)grid.EditingControl).SelectedItem = "LOW";
+                grid.EndEdit();
+                Assert.Equal(GALVORIO02Utility.TXPO_LOW_VALUE, window.Data.GetChannelData(2, index, true).TXPO);
+                Assert.False(grid.Rows[row].Cells[8].ReadOnly);
 
+                grid.Rows[row].Cells[2].Value = false;
                 Assert.Equal(enabledBefore - 1, Count(window.Data, DataManager.DataManagerID.ChannelGroup2));
             }
         }
