@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SYVILIA
@@ -22,10 +21,13 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// Reloads the page from the current DataManager: the DSC log report as the print makes it.
         /// </summary>
         public override void Refresh()
         {
+            _Initializing = true;
+            this.textBoxDSCLogData.Text = PrintFormat.GetDSCLogDataString();
+            _Initializing = false;
             base.Refresh();
         }
 
@@ -46,6 +48,18 @@ namespace SYVILIA
         public void ActivateForm()
         {
             this.Focus();
+        }
+
+        #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Shows the help of the log text in the status bar.
+        /// </summary>
+        private void textBoxDSCLogData_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status61);
         }
 
         #endregion

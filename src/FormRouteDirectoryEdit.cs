@@ -5,14 +5,24 @@ using System.Windows.Forms;
 namespace SYVILIA
 {
     /// <summary>
-    /// Edits one route.
+    /// Edits one route: its name and its waypoints in order, picked from the waypoint directory.
     /// </summary>
-    public partial class FormRouteDirectoryEdit : Form, IFormBase
+    public partial class FormRouteDirectoryEdit : DirectoryEditForm
     {
         /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
+        /// Most characters of a route name.
         /// </summary>
-        private bool _Initializing = false;
+        private const int RouteNameLength = 15;
+
+        /// <summary>
+        /// Member number of an empty slot.
+        /// </summary>
+        private const int NoWaypoint = 0xff;
+
+        /// <summary>
+        /// The route the page shows.
+        /// </summary>
+        private RouteData _RouteData;
 
         public FormRouteDirectoryEdit()
         {
@@ -22,45 +32,111 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// The list page this page returns to.
-        /// </summary>
-        private FormRouteDirectory _DirectoryForm;
-
-        /// <summary>
         /// Links the page to its list; MainFrame calls it when it creates the page.
         /// </summary>
         internal void SetDirectoryForm(FormRouteDirectory directoryForm)
         {
-            _DirectoryForm = directoryForm;
+            this.setDirectoryForm(directoryForm);
+        }
+
+        protected override string Caption
+        {
+            get { return GALVORIO02Resources.Menu01_03_02; }
+        }
+
+        private protected override bool LoadData(DataManager dataManager, int index, bool isNew)
+        {
+            _RouteData = isNew ? dataManager.GetNewRouteData() : dataManager.GetRouteData(index);
+            RouteData data = _RouteData ?? new RouteData();
+            this.textBoxRouteName.Text = data.RouteName;
+
+            // The choices are the waypoint directory by number, with an empty one first; a member
+            // no waypoint holds is kept under its number.
+            List<KeyValuePair<int, string>> choices = new List<KeyValuePair<int, string>>();
+            choices.Add(new KeyValuePair<int, string>(NoWaypoint, string.Empty));
+            List<int> known = new List<int> { NoWaypoint };
+            foreach (WaypointData waypoint in (List<WaypointData>)dataManager.GetData(DataManager.DataManagerID.WaypointDirectory))
+            {
+                choices.Add(new KeyValuePair<int, string>(waypoint.Number, waypoint.WPTName));
+                known.Add(waypoint.Number);
+            }
+            foreach (int number in data.MemberNumberArray)
+            {
+                if (!known.Contains(number))
+                {
+                    choices.Add(new KeyValuePair<int, string>(number, number.ToString()));
+                    known.Add(number);
+                }
+            }
+            for (int i = 0; i < this._MemberComboBoxes.Length; i++)
+            {
+                ComboBox comboBox = this._MemberComboBoxes[i];
+                comboBox.DataSource = new BindingSource(choices, null);
+                comboBox.SelectedValue = data.MemberNumberArray[i];
+            }
+            return _RouteData != null;
+        }
+
+        protected override string PageState()
+        {
+            List<string> values = new List<string> { this.textBoxRouteName.Text };
+            foreach (ComboBox comboBox in this._MemberComboBoxes)
+            {
+                values.Add(Convert.ToString(comboBox.SelectedValue));
+            }
+            return string.Join("\n", values.ToArray());
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// The picked waypoints in order, without the empty slots.
         /// </summary>
-        public override void Refresh()
+        private List<int> getMembers()
         {
-            base.Refresh();
-        }
-
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
-        {
-            errMessage = null;
-            return true;
+            List<int> members = new List<int>();
+            foreach (ComboBox comboBox in this._MemberComboBoxes)
+            {
+                if ((comboBox.SelectedValue != null) && ((int)comboBox.SelectedValue != NoWaypoint))
+                {
+                    members.Add((int)comboBox.SelectedValue);
+                }
+            }
+            return members;
         }
 
         /// <summary>
-        /// Gives the page the focus.
+        /// Refuses a blank or non-ASCII name and a route without waypoints, which the DataManager
+        /// would not read back.
         /// </summary>
-        public void ActivateForm()
+        private protected override string CheckInput(DataManager dataManager)
         {
-            this.Focus();
+            if (!CheckName(this.textBoxRouteName.Text, RouteNameLength) || (this.getMembers().Count == 0))
+            {
+                return GALVORIO02Resources.Dialog00_25;
+            }
+            return null;
         }
 
-        #endregion
+        /// <summary>
+        /// Writes the route, its waypoints from the first slot on, and sorts the directory.
+        /// </summary>
+        private protected override void WriteData(DataManager dataManager)
+        {
+            RouteData data = new RouteData();
+            data.Index = _RouteData.Index;
+            data.RouteName = this.textBoxRouteName.Text;
+            data.Enable = true;
+            this.getMembers().CopyTo(data.MemberNumberArray);
+            dataManager.SetRouteDataWithSort(data);
+        }
+
+        private void textBoxRouteName_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status57);
+        }
+
+        private void comboBoxRouteMember_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status59);
+        }
     }
 }

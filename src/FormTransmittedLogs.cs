@@ -1,19 +1,12 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace SYVILIA
 {
     /// <summary>
-    /// Transmitted DSC log list.
+    /// The transmitted DSC log: a row per call the radio sent.
     /// </summary>
-    public partial class FormTransmittedLogs : Form, IFormBase
+    public partial class FormTransmittedLogs : LogListForm
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormTransmittedLogs()
         {
             _Initializing = true;
@@ -21,33 +14,44 @@ namespace SYVILIA
             _Initializing = false;
         }
 
-        /// <summary>
-        /// Reloads the page from the current DataManager.
-        /// </summary>
-        public override void Refresh()
+        protected override int MaxCount
         {
-            base.Refresh();
+            get { return GALVORIO02Utility.MaxTransmittedLogDataCount; }
         }
 
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
+        protected override string NumberFormat
         {
-            errMessage = null;
-            return true;
+            get { return "D2"; }
+        }
+
+        protected override string Caption
+        {
+            get { return GALVORIO02Resources.CaptionTransmittedLogs; }
+        }
+
+        private protected override void DeleteLogs(DataManager dataManager, List<int> indexList)
+        {
+            dataManager.DeleteTransmittedLogData(indexList);
         }
 
         /// <summary>
-        /// Gives the page the focus.
+        /// A row per entry, with the columns of the DSC log print in the screen texts, which keep
+        /// their line breaks.
         /// </summary>
-        public void ActivateForm()
+        private protected override void FillPage(DataManager dataManager)
         {
-            this.Focus();
+            foreach (TransmittedLogData log in (List<TransmittedLogData>)dataManager.GetData(DataManager.DataManagerID.TransmittedLogs))
+            {
+                this.AddRow(log.Index,
+                    log.GetDateTimeUIString(),
+                    log.GetCallString(),
+                    log.GetCategoryNatureOfString(),
+                    log.GetCallingMMSIString(),
+                    log.GetTelec1String(),
+                    log.GetPositionCHString(),
+                    log.GetPositionTimeString(),
+                    log.GetStatusString());
+            }
         }
-
-        #endregion
     }
 }
