@@ -81,11 +81,16 @@ namespace SYVILIA.Tests
             Call(owner, handler, null, EventArgs.Empty);
         }
 
-        private static string TempFolder()
+        /// <summary>
+        /// The folder of the files the tests write. It stays, because the file dialogs remember
+        /// the last folder they showed and fail to start in one that is gone.
+        /// </summary>
+        private static string TestFile(string name)
         {
-            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            string folder = Path.Combine(Path.GetTempPath(), "SYVILIA.FileMenuTests");
             Directory.CreateDirectory(folder);
-            return folder;
+            File.Delete(Path.Combine(folder, name));
+            return Path.Combine(folder, name);
         }
 
         /// <summary>
@@ -118,8 +123,7 @@ namespace SYVILIA.Tests
         [InlineData(false)]
         public void NewSaveAndOpenRoundTripAnEditedFile(bool dealer)
         {
-            string folder = TempFolder();
-            string path = Path.Combine(folder, "boat.dat");
+            string path = TestFile("boat.dat");
             using (MainFrame frame = ShowMainFrame(dealer ? GALVORIO02Utility.StartupMode.SYVILIA : GALVORIO02Utility.StartupMode.GALVORIO03))
             {
                 DataManager edited = GALVORIO02Utility.GetDataManager();
@@ -128,7 +132,7 @@ namespace SYVILIA.Tests
 
                 Assert.Empty(Answering(() => Click(frame, "toolStripMenuItemSaveAs_Click"), path));
                 Assert.False(edited.Edited);
-                Assert.Equal(folder, GALVORIO02Utility.GetRegistoryData(GALVORIO02Utility.RegistoryDataType.SavePathData));
+                Assert.Equal(Path.GetDirectoryName(path), GALVORIO02Utility.GetRegistoryData(GALVORIO02Utility.RegistoryDataType.SavePathData));
                 // Save asks for no path once the file has one.
                 File.Delete(path);
                 Assert.Empty(Answering(() => Click(frame, "toolStripMenuItemSave_Click")));
@@ -143,7 +147,6 @@ namespace SYVILIA.Tests
                 Assert.Equal(GALVORIO02Utility.CaptionStart + " - boat.dat", frame.Text);
                 Assert.True(TestData.Field<TreeView>(frame, "treeViewStart").Visible);
             }
-            Directory.Delete(folder, true);
         }
 
         [Theory]
@@ -151,8 +154,7 @@ namespace SYVILIA.Tests
         [InlineData("notes.txt")]
         public void OpenRefusesADamagedFileAndAnotherExtension(string name)
         {
-            string folder = TempFolder();
-            string path = Path.Combine(folder, name);
+            string path = TestFile(name);
             byte[] bytes = new byte[100];
             new Random(1).NextBytes(bytes);
             File.WriteAllBytes(path, bytes);
@@ -170,7 +172,6 @@ namespace SYVILIA.Tests
                 Assert.Same(before, GALVORIO02Utility.GetDataManager());
                 Assert.Equal(GALVORIO02Utility.CaptionStart, frame.Text);
             }
-            Directory.Delete(folder, true);
         }
 
         [Fact]
@@ -224,8 +225,7 @@ namespace SYVILIA.Tests
         [InlineData(0)]
         public void PrintToFileWritesPrintFormatsTextForTheChosenSections(int option)
         {
-            string folder = TempFolder();
-            string path = Path.Combine(folder, "print.txt");
+            string path = TestFile("print.txt");
             GALVORIO02Utility.SetRegistoryData(GALVORIO02Utility.RegistoryDataType.PrintOption, option);
             try
             {
@@ -252,7 +252,6 @@ namespace SYVILIA.Tests
             finally
             {
                 ForgetPrintOption();
-                Directory.Delete(folder, true);
             }
         }
 
@@ -305,7 +304,7 @@ namespace SYVILIA.Tests
         [InlineData(DialogResult.Cancel)]
         public void ExitAfterAnEditAsksToSave(DialogResult answer)
         {
-            string path = Path.Combine(TempFolder(), "exit.dat");
+            string path = TestFile("exit.dat");
             using (MainFrame frame = ShowMainFrame(GALVORIO02Utility.StartupMode.SYVILIA))
             {
                 typeof(MainFrame).GetField("_FilePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frame, path);
