@@ -31,7 +31,7 @@ namespace SYVILIA
             this.textBoxPrintToFileText.ReadOnly = true;
             this.textBoxPrintToFileText.ScrollBars = System.Windows.Forms.ScrollBars.Both;
             this.textBoxPrintToFileText.Size = new System.Drawing.Size(636, 390);
-            this.textBoxPrintToFileText.TabIndex = 0;
+            this.textBoxPrintToFileText.TabIndex = 2;
             this.textBoxPrintToFileText.WordWrap = false;
             // 
             // buttonPrintToFileSave
@@ -39,7 +39,7 @@ namespace SYVILIA
             this.buttonPrintToFileSave.Location = new System.Drawing.Point(214, 418);
             this.buttonPrintToFileSave.Name = "buttonPrintToFileSave";
             this.buttonPrintToFileSave.Size = new System.Drawing.Size(100, 30);
-            this.buttonPrintToFileSave.TabIndex = 1;
+            this.buttonPrintToFileSave.TabIndex = 0;
             this.buttonPrintToFileSave.Text = "Save";
             this.buttonPrintToFileSave.UseVisualStyleBackColor = true;
             this.buttonPrintToFileSave.Click += new System.EventHandler(this.buttonPrintToFileSave_Click);
@@ -50,7 +50,7 @@ namespace SYVILIA
             this.buttonPrintToFileCancel.Location = new System.Drawing.Point(346, 418);
             this.buttonPrintToFileCancel.Name = "buttonPrintToFileCancel";
             this.buttonPrintToFileCancel.Size = new System.Drawing.Size(100, 30);
-            this.buttonPrintToFileCancel.TabIndex = 2;
+            this.buttonPrintToFileCancel.TabIndex = 1;
             this.buttonPrintToFileCancel.Text = "Cancel";
             this.buttonPrintToFileCancel.UseVisualStyleBackColor = true;
             // 
