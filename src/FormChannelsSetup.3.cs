@@ -124,7 +124,7 @@ namespace SYVILIA
             {
                 // This runs only after the new preset value has been stored, so the preset is
                 // saved whether or not the watch is cleared.
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -178,7 +178,7 @@ namespace SYVILIA
             if ((lastPreset == 2) && (selectedKey == 0))
             {
                 // The preset value is already stored before this runs.
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -230,7 +230,7 @@ namespace SYVILIA
             // Preset 3: the watch clears only for last preset 3 together with key 0.
             if ((lastPreset == 3) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -282,7 +282,7 @@ namespace SYVILIA
             // Preset 4: the watch clears only for last preset 4 together with key 0.
             if ((lastPreset == 4) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -334,7 +334,7 @@ namespace SYVILIA
             // Preset 5: the watch clears only for last preset 5 together with key 0.
             if ((lastPreset == 5) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -386,7 +386,7 @@ namespace SYVILIA
             // Preset 6: the watch clears only for last preset 6 together with key 0.
             if ((lastPreset == 6) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -438,7 +438,7 @@ namespace SYVILIA
             // Preset 7: the watch clears only for last preset 7 together with key 0.
             if ((lastPreset == 7) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -490,7 +490,7 @@ namespace SYVILIA
             // Preset 8: the watch clears only for last preset 8 together with key 0.
             if ((lastPreset == 8) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -542,7 +542,7 @@ namespace SYVILIA
             // Preset 9: the watch clears only for last preset 9 together with key 0.
             if ((lastPreset == 9) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -596,7 +596,7 @@ namespace SYVILIA
             // last-preset value.
             if ((lastPreset == 10) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup2,
                                                             0xFF);
             }
         }
@@ -733,7 +733,7 @@ namespace SYVILIA
             if ((lastPreset == 1) && (selectedKey == 0))
             {
                 // The preset value is already stored before this runs.
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -785,7 +785,7 @@ namespace SYVILIA
             // Preset 2: the watch clears only for last preset 2 together with key 0.
             if ((lastPreset == 2) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -837,7 +837,7 @@ namespace SYVILIA
             // Preset 3: the watch clears only for last preset 3 together with key 0.
             if ((lastPreset == 3) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -889,7 +889,7 @@ namespace SYVILIA
             // Preset 4: the watch clears only for last preset 4 together with key 0.
             if ((lastPreset == 4) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -941,7 +941,7 @@ namespace SYVILIA
             // Preset 5: the watch clears only for last preset 5 together with key 0.
             if ((lastPreset == 5) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -993,7 +993,7 @@ namespace SYVILIA
             // Preset 6: the watch clears only for last preset 6 together with key 0.
             if ((lastPreset == 6) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -1045,7 +1045,7 @@ namespace SYVILIA
             // Preset 7: the watch clears only for last preset 7 together with key 0.
             if ((lastPreset == 7) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -1097,7 +1097,7 @@ namespace SYVILIA
             // Preset 8: the watch clears only for last preset 8 together with key 0.
             if ((lastPreset == 8) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -1149,7 +1149,7 @@ namespace SYVILIA
             // Preset 9: the watch clears only for last preset 9 together with key 0.
             if ((lastPreset == 9) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }
@@ -1201,7 +1201,7 @@ namespace SYVILIA
             // Preset 10: the watch clears only for last preset 10 together with key 0.
             if ((lastPreset == 10) && (selectedKey == 0))
             {
-                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup1,
+                dataManager.SetData(DataManager.DataManagerID.LastPresetCHGroup3,
                                                             0xFF);
             }
         }

@@ -1,53 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.Windows.Forms;
-
 namespace SYVILIA
 {
     /// <summary>
     /// Channels of CH group 2 (SCAN MEM).
     /// </summary>
-    public partial class FormChannelsSetupCHGroup2 : Form, IFormBase
+    public partial class FormChannelsSetupCHGroup2 : FormChannelsSetupCHGroupBase
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormChannelsSetupCHGroup2()
         {
-            _Initializing = true;
             InitializeComponent();
-            _Initializing = false;
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// CH group 2.
         /// </summary>
-        public override void Refresh()
+        protected override int GroupNumber
         {
-            base.Refresh();
+            get { return 2; }
         }
-
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
-        {
-            errMessage = null;
-            return true;
-        }
-
-        /// <summary>
-        /// Gives the page the focus.
-        /// </summary>
-        public void ActivateForm()
-        {
-            this.Focus();
-        }
-
-        #endregion
     }
 }

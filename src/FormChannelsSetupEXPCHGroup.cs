@@ -1,53 +1,37 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace SYVILIA
 {
     /// <summary>
     /// EXP channels (SCAN MEM).
     /// </summary>
-    public partial class FormChannelsSetupEXPCHGroup : Form, IFormBase
+    public partial class FormChannelsSetupEXPCHGroup : FormChannelsSetupCHGroupBase
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormChannelsSetupEXPCHGroup()
         {
-            _Initializing = true;
             InitializeComponent();
-            _Initializing = false;
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// The EXP channels with their CH display.
         /// </summary>
-        public override void Refresh()
+        internal override void LoadChannels(DataManager dataManager)
         {
-            base.Refresh();
-        }
-
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
-        {
-            errMessage = null;
-            return true;
+            foreach (EXPChannelData data in (List<EXPChannelData>)dataManager.GetData(DataManager.DataManagerID.ListEXPChannels))
+            {
+                AddChannel(data.Index, data.CH, data.ChannelName, data.SCANMemory);
+            }
         }
 
         /// <summary>
-        /// Gives the page the focus.
+        /// SetEXPChannelData rewrites the whole record and does not set Edited, so it is set here.
         /// </summary>
-        public void ActivateForm()
+        internal override void SetSCANMemory(DataManager dataManager, int index, byte scanMemory)
         {
-            this.Focus();
+            EXPChannelData data = dataManager.GetEXPChannelData(index);
+            data.SCANMemory = scanMemory;
+            dataManager.SetEXPChannelData(data);
+            dataManager.Edited = true;
         }
-
-        #endregion
     }
 }

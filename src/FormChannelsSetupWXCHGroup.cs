@@ -1,53 +1,38 @@
-using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 
 namespace SYVILIA
 {
     /// <summary>
     /// Weather channels (SCAN MEM).
     /// </summary>
-    public partial class FormChannelsSetupWXCHGroup : Form, IFormBase
+    public partial class FormChannelsSetupWXCHGroup : FormChannelsSetupCHGroupBase
     {
-        /// <summary>
-        /// Set while the form fills its controls, so the change handlers do not write back.
-        /// </summary>
-        private bool _Initializing = false;
-
         public FormChannelsSetupWXCHGroup()
         {
-            _Initializing = true;
             InitializeComponent();
-            _Initializing = false;
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// The enabled weather channels, numbered by their place in the list as PrintFormat
+        /// numbers them.
         /// </summary>
-        public override void Refresh()
+        internal override void LoadChannels(DataManager dataManager)
         {
-            base.Refresh();
-        }
-
-        #region IFormBase
-
-        /// <summary>
-        /// Nothing on this page holds unsaved input.
-        /// </summary>
-        public bool CheckData(out string errMessage)
-        {
-            errMessage = null;
-            return true;
+            List<WeatherChannelData> list = (List<WeatherChannelData>)dataManager.GetData(DataManager.DataManagerID.WeatherChannel);
+            for (int i = 0; i < list.Count; i++)
+            {
+                AddChannel(list[i].Index, (i + 1).ToString("D2"), list[i].Name, list[i].SCANMemory);
+            }
         }
 
         /// <summary>
-        /// Gives the page the focus.
+        /// SetWeatherChannelData sets Edited.
         /// </summary>
-        public void ActivateForm()
+        internal override void SetSCANMemory(DataManager dataManager, int index, byte scanMemory)
         {
-            this.Focus();
+            WeatherChannelData data = dataManager.GetWeatherChannelData(index);
+            data.SCANMemory = scanMemory;
+            dataManager.SetWeatherChannelData(data);
         }
-
-        #endregion
     }
 }

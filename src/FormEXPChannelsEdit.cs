@@ -193,8 +193,10 @@ namespace SYVILIA
             outputData = null;
             /// CH設定パラメータ作成
             EXPChannelData tmpEXPChannelData = new EXPChannelData();
-            // The index is carried over so the saved data replaces the channel that was loaded.
+            // The index is carried over so the saved data replaces the channel that was loaded,
+            // and SCAN MEM, which is set under Channels setup, so saving here keeps it.
             tmpEXPChannelData.Index = _EXPChannelData.Index;
+            tmpEXPChannelData.SCANMemory = _EXPChannelData.SCANMemory;
 
             /// チャンネル表示(#)記号
             string strCHDisp1 = this.chDispTextBoxEXPChannelsCHDisp1.Text;

@@ -1,11 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SYVILIA
 {
     /// <summary>
-    /// The Setup node's page: lists the Setup screens.
+    /// The Setup node's page: lists the Setup screens, each entry selecting its node.
     /// </summary>
     public partial class FormSetupMenu : Form, IFormBase
     {
@@ -22,10 +21,15 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// Reloads the page from the current DataManager.
+        /// Reloads the page from the current DataManager: the ATIS setup entry is listed only
+        /// while its node is in the tree.
         /// </summary>
         public override void Refresh()
         {
+            _Initializing = true;
+            DataManager dataManager = GALVORIO02Utility.GetDataManager();
+            this.buttonSetupMenuATISSetup.Visible = Convert.ToBoolean(dataManager.GetData(DataManager.DataManagerID.ATISEnable));
+            _Initializing = false;
             base.Refresh();
         }
 
@@ -49,5 +53,25 @@ namespace SYVILIA
         }
 
         #endregion
+
+        /// <summary>
+        /// Selects the entry's node under Setup; its Tag is the node's index, which is the order
+        /// of the Setup screens in MainFrame.
+        /// </summary>
+        private void buttonSetupMenu_Click(object sender, EventArgs e)
+        {
+            MainFrame mainFrame = this.ParentForm as MainFrame;
+            if (mainFrame == null)
+            {
+                return;
+            }
+            mainFrame.SetSelectedSubNode((int)((Button)sender).Tag);
+            mainFrame.ActiveDispForm();
+        }
+
+        private void buttonSetupMenu_Enter(object sender, EventArgs e)
+        {
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status64);
+        }
     }
 }
