@@ -104,7 +104,6 @@ namespace SYVILIA
             this.textBoxATISSetupATISCode.TabIndex = 8;
             this.textBoxATISSetupATISCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxATISSetupATISCode.MaxLength = GALVORIO02Utility.ATISCodeLength;
-            this.textBoxATISSetupATISCode.TextChanged += new System.EventHandler(this.textBoxATISSetupATISCode_TextChanged);
             this.textBoxATISSetupATISCode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxATISSetupATISCode_KeyPress);
             this.textBoxATISSetupATISCode.Enter += new System.EventHandler(this.textBoxATISSetupATISCode_Enter);
             // 

@@ -21,17 +21,6 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// Whether an ATIS code may be registered: none is, and the registration count table has
-        /// a next value.
-        /// </summary>
-        private static bool canRegisterATISCode(DataManager dataManager)
-        {
-            int count = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
-            return string.IsNullOrEmpty((string)dataManager.GetData(DataManager.DataManagerID.ATISCode))
-                && GALVORIO02Utility.ATISCodeRegistrationCount.ContainsKey(count + 1);
-        }
-
-        /// <summary>
         /// Labels the groups with their names, enables those in use, and shows the ATIS code.
         /// </summary>
         internal override void RefreshPage(DataManager dataManager)
@@ -47,9 +36,18 @@ namespace SYVILIA
             this.labelATISSetupCHGroup2.Enabled = this.comboBoxATISSetupCHGroup2.Enabled;
             this.labelATISSetupCHGroup3.Enabled = this.comboBoxATISSetupCHGroup3.Enabled;
 
-            this.textBoxATISSetupATISCode.Text = (string)dataManager.GetData(DataManager.DataManagerID.ATISCode);
-            this.textBoxATISSetupATISCode.ReadOnly = !canRegisterATISCode(dataManager);
-            this.buttonATISSetupRegisterATISCode.Enabled = false;
+            // The code may be registered while none is and the registration table has a next count.
+            string code = (string)dataManager.GetData(DataManager.DataManagerID.ATISCode);
+            int count = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
+            bool canRegister = string.IsNullOrEmpty(code) && GALVORIO02Utility.ATISCodeRegistrationCount.ContainsKey(count + 1);
+            // Mono also refreshes the shown page when a message box opens or closes; a typed code
+            // that may still be registered stays then.
+            if (!canRegister || !this.Visible)
+            {
+                this.textBoxATISSetupATISCode.Text = code;
+            }
+            this.textBoxATISSetupATISCode.ReadOnly = !canRegister;
+            this.buttonATISSetupRegisterATISCode.Enabled = canRegister;
         }
 
         private void textBoxATISSetupATISCode_KeyPress(object sender, KeyPressEventArgs e)
@@ -61,36 +59,32 @@ namespace SYVILIA
             }
         }
 
-        private void textBoxATISSetupATISCode_TextChanged(object sender, EventArgs e)
-        {
-            // Only a complete code, pasted text included, can be registered.
-            string code = this.textBoxATISSetupATISCode.Text;
-            bool complete = code.Length == GALVORIO02Utility.ATISCodeLength;
-            foreach (char c in code)
-            {
-                complete &= c >= '0' && c <= '9';
-            }
-            this.buttonATISSetupRegisterATISCode.Enabled = !this.textBoxATISSetupATISCode.ReadOnly && complete;
-        }
-
+        /// <summary>
+        /// Registers the typed code as the radio's ATIS code and counts the registration.
+        /// </summary>
         private void buttonATISSetupRegisterATISCode_Click(object sender, EventArgs e)
         {
-            DataManager dataManager = GALVORIO02Utility.GetDataManager();
-            if (!canRegisterATISCode(dataManager))
+            string code = this.textBoxATISSetupATISCode.Text;
+            bool digits = code.Length == GALVORIO02Utility.ATISCodeLength;
+            foreach (char c in code)
             {
+                digits &= c >= '0' && c <= '9';
+            }
+            if (!digits)
+            {
+                MessageBox.Show(GALVORIO02Resources.Dialog00_25, GALVORIO02Resources.CaptionRegisterATISCode, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            // Taken before the question is asked: the page may be refreshed while it is open.
-            string code = this.textBoxATISSetupATISCode.Text;
             if (MessageBox.Show(GALVORIO02Resources.Dialog06_01_01, GALVORIO02Resources.CaptionRegisterATISCode, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
-            int count = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
+
+            DataManager dataManager = GALVORIO02Utility.GetDataManager();
             dataManager.SetData(DataManager.DataManagerID.ATISCode, code);
-            dataManager.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, count + 1);
+            dataManager.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount) + 1);
             this.Refresh();
-            MessageBox.Show(GALVORIO02Resources.Dialog06_01_02, GALVORIO02Resources.CaptionRegisterATISCode, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(GALVORIO02Resources.Dialog06_01_02, GALVORIO02Resources.CaptionRegisterATISCode, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
         private void textBoxATISSetupATISCode_Enter(object sender, EventArgs e)

@@ -71,7 +71,7 @@ namespace SYVILIA
 
         private void buttonSetupMenu_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status64);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status54);
         }
     }
 }

@@ -230,23 +230,29 @@ namespace SYVILIA.Tests
         }
 
         [Fact]
-        public void ATISCodeCanBeRegisteredOnlyWhenCompleteAndNoneIsRegistered()
+        public void ATISCodeCanBeRegisteredOnlyWhileNoneIsAndTheCountAllowsOneMore()
         {
             DataManager dm = TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
             dm.SetData(DataManager.DataManagerID.ATISEnable, 1);
+            dm.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, 1);
             using (MainFrame frame = startWindow(dm))
             {
                 Form page = select(frame, GALVORIO02Resources.Menu01_07);
                 TextBox code = TestData.Field<TextBox>(page, "textBoxATISSetupATISCode");
                 Button register = TestData.Field<Button>(page, "buttonATISSetupRegisterATISCode");
-                code.Text = "921123456";
-                Assert.False(register.Enabled);
-                code.Text = "9211234567";
+                Assert.False(code.ReadOnly);
                 Assert.True(register.Enabled);
 
                 dm.SetData(DataManager.DataManagerID.ATISCode, "9211234567");
                 page.Refresh();
                 Assert.Equal("9211234567", code.Text);
+                Assert.True(code.ReadOnly);
+                Assert.False(register.Enabled);
+
+                // Cleared (as the dealer's Advanced ATIS page does) after the last registration the table allows.
+                dm.SetData(DataManager.DataManagerID.ATISCode, string.Empty);
+                dm.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, 2);
+                page.Refresh();
                 Assert.True(code.ReadOnly);
                 Assert.False(register.Enabled);
             }
