@@ -94,7 +94,7 @@ namespace SYVILIA
 
         private void buttonATISSetupRegisterATISCode_Enter(object sender, EventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status61);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status52);
         }
     }
 }

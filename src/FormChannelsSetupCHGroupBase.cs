@@ -124,7 +124,7 @@ namespace SYVILIA
 
         private void dataGridViewChannelsSetupCHGroup_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status60);
+            GALVORIO02Utility.SetStatusBarMessage(GALVORIO02Resources.Status53);
             // The SCAN MEM column is read-only, so the grid does not hold a check box edit open
             // (under Mono it neither reports nor commits the first click of one); a click turns
             // the value over here, which CellValueChanged writes at once.
