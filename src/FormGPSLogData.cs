@@ -131,7 +131,7 @@ namespace SYVILIA
 
         /// <summary>
         /// Waits for logger chunks until LogManager ends the exchange or asks for it again,
-        /// reporting the progress after each; false when the logger is silent for Timeout.
+        /// reporting the progress as they come; false when the logger is silent for Timeout.
         /// </summary>
         private bool waitLogger(BackgroundWorker worker)
         {
@@ -144,6 +144,8 @@ namespace SYVILIA
                 _waitEvent.Reset();
                 worker.ReportProgress(_logManager.GetProgress());
             }
+            // Chunks that came in after the last report (the end among them) are reported too.
+            worker.ReportProgress(_logManager.GetProgress());
             return true;
         }
 
