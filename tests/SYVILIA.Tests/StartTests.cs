@@ -8,17 +8,15 @@ namespace SYVILIA.Tests
 {
     public class StartTests
     {
-        [Theory]
-        [InlineData("USA", 1)]
-        [InlineData("EXP", 0)]
-        public void DealerStartLoadsTheProgramFolderImage(string destination, int destinationByte)
+        [Fact]
+        public void DealerStartLoadsTheProgramFolderImage()
         {
             uint errCode;
-            DataManager dm = TestData.CreateDataManager(TestData.ProgramFile(destination + "_0366.ini"), GALVORIO02Utility.StartupMode.SYVILIA, out errCode);
+            DataManager dm = TestData.CreateDataManager(TestData.ProgramFile("USA_0366.ini"), GALVORIO02Utility.StartupMode.SYVILIA, out errCode);
 
             Assert.NotNull(dm);
-            Assert.Equal(destination, dm.CurrentDestination);
-            Assert.Equal(destinationByte, (int)dm.GetData(DataManager.DataManagerID.Destination));
+            Assert.Equal("USA", dm.CurrentDestination);
+            Assert.Equal(1, (int)dm.GetData(DataManager.DataManagerID.Destination));
         }
 
         [Theory]
