@@ -37,7 +37,7 @@ namespace SYVILIA.Tests
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
-                        shown.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        shown.Add(TestData.Field<string>(box, "msgbox_text"));
                         box.Close();
                     }
                 };
