@@ -11,8 +11,13 @@ namespace SYVILIA
     /// </summary>
     public partial class FormPrintToFile : Form
     {
+        /// <summary>
+        /// The sections as PrintText was given them.
+        /// </summary>
         private List<string> _PrintText;
-        // The text written to the file, as it is shown.
+        /// <summary>
+        /// The text written to the file, as it is shown.
+        /// </summary>
         private string _FileText;
 
         public FormPrintToFile()
