@@ -24,14 +24,13 @@ namespace SYVILIA
         }
 
         /// <summary>
-        /// SetEXPChannelData rewrites the whole record and does not set Edited, so it is set here.
+        /// SetEXPChannelData rewrites the whole record and sets Edited.
         /// </summary>
         internal override void SetSCANMemory(DataManager dataManager, int index, byte scanMemory)
         {
             EXPChannelData data = dataManager.GetEXPChannelData(index);
             data.SCANMemory = scanMemory;
             dataManager.SetEXPChannelData(data);
-            dataManager.Edited = true;
         }
     }
 }
