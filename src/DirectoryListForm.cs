@@ -5,9 +5,10 @@ using System.Windows.Forms;
 namespace SYVILIA
 {
     /// <summary>
-    /// What the directory list pages share (GM setup, waypoint and route directories): a grid whose
-    /// hidden first column holds each record's index, a "NN / MM" counter, and NEW, EDIT and DELETE,
-    /// which open the page's edit page or delete through the DataManager.
+    /// What the directory list pages share (DSC directories, GM setup, waypoint and route
+    /// directories): a grid whose hidden first column holds each record's index, a "NN / MM"
+    /// counter, and NEW, EDIT and DELETE, which open the page's edit page or delete through the
+    /// DataManager.
     /// </summary>
     public abstract partial class DirectoryListForm : Form, IFormBase
     {

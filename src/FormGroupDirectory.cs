@@ -27,14 +27,12 @@ namespace SYVILIA
             get { return typeof(FormGroupDirectoryEdit).Name; }
         }
 
-        private protected override List<string[]> readEntries(DataManager dataManager)
+        private protected override void FillPage(DataManager dataManager)
         {
-            List<string[]> entries = new List<string[]>();
             foreach (GroupData data in (List<GroupData>)dataManager.GetData(DataManager.DataManagerID.GroupDirectory))
             {
-                entries.Add(new string[] { data.Index.ToString("D3"), data.GroupName, data.MMSI });
+                this.AddRow(data.Index, data.GroupName, data.MMSI);
             }
-            return entries;
         }
 
         internal override int GetNewDataIndex(DataManager dataManager)

@@ -27,14 +27,12 @@ namespace SYVILIA
             get { return typeof(FormIndividualDirectoryEdit).Name; }
         }
 
-        private protected override List<string[]> readEntries(DataManager dataManager)
+        private protected override void FillPage(DataManager dataManager)
         {
-            List<string[]> entries = new List<string[]>();
             foreach (IndividualData data in (List<IndividualData>)dataManager.GetData(DataManager.DataManagerID.IndividualDirectory))
             {
-                entries.Add(new string[] { data.Index.ToString("D3"), data.IndividualName, data.MMSI });
+                this.AddRow(data.Index, data.IndividualName, data.MMSI);
             }
-            return entries;
         }
 
         internal override int GetNewDataIndex(DataManager dataManager)
