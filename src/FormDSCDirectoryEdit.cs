@@ -45,7 +45,7 @@ namespace SYVILIA
         /// <summary>
         /// Name and MMSI of the entry in this slot (empty for the new slot), or null.
         /// </summary>
-        private protected abstract string[] readEntry(DataManager dataManager, int index);
+        private protected abstract string[] readEntry(DataManager dataManager, int index, bool isNew);
 
         /// <summary>
         /// Slot of the entry with this MMSI, or -1.
@@ -62,7 +62,7 @@ namespace SYVILIA
         private protected override bool LoadData(DataManager dataManager, int index, bool isNew)
         {
             // After Open or Read the slot may be gone; the page then shows nothing to save.
-            string[] entry = (index < 0) ? null : this.readEntry(dataManager, index);
+            string[] entry = (index < 0) ? null : this.readEntry(dataManager, index, isNew);
             _Index = (entry == null) ? -1 : index;
             this.chNameTextBoxDirectoryEditName.Text = (entry == null) ? string.Empty : entry[0];
             this.MMSIBox.Text = (entry == null) ? string.Empty : entry[1];

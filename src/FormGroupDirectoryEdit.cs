@@ -27,9 +27,9 @@ namespace SYVILIA
             get { return this.mmsiRichTextBoxGroupDirectoryEditMMSI; }
         }
 
-        private protected override string[] readEntry(DataManager dataManager, int index)
+        private protected override string[] readEntry(DataManager dataManager, int index, bool isNew)
         {
-            GroupData data = (index == dataManager.GetNewGroupDataIndex()) ? dataManager.GetNewGroupData() : dataManager.GetGroupData(index);
+            GroupData data = isNew ? dataManager.GetNewGroupData() : dataManager.GetGroupData(index);
             return (data == null) ? null : new string[] { data.GroupName, data.MMSI };
         }
 

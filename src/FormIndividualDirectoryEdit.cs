@@ -27,9 +27,9 @@ namespace SYVILIA
             get { return this.userMMSITextBoxIndividualDirectoryEditMMSI; }
         }
 
-        private protected override string[] readEntry(DataManager dataManager, int index)
+        private protected override string[] readEntry(DataManager dataManager, int index, bool isNew)
         {
-            IndividualData data = (index == dataManager.GetNewIndividualDataIndex()) ? dataManager.GetNewIndividualData() : dataManager.GetIndividualData(index);
+            IndividualData data = isNew ? dataManager.GetNewIndividualData() : dataManager.GetIndividualData(index);
             return (data == null) ? null : new string[] { data.IndividualName, data.MMSI };
         }
 
