@@ -41,9 +41,6 @@ namespace SYVILIA
             this.comboBoxWaypointSetupDisplayRange.Name = "comboBoxWaypointSetupDisplayRange";
             this.comboBoxWaypointSetupDisplayRange.Size = new System.Drawing.Size(120, 23);
             this.comboBoxWaypointSetupDisplayRange.TabIndex = 1;
-            this.comboBoxWaypointSetupDisplayRange.Tag = DataManager.DataManagerID.DisplayRange;
-            this.comboBoxWaypointSetupDisplayRange.SelectedIndexChanged += new System.EventHandler(this.comboBoxWaypointSetup_SelectedIndexChanged);
-            this.comboBoxWaypointSetupDisplayRange.Enter += new System.EventHandler(this.comboBoxWaypointSetup_Enter);
             // 
             // labelWaypointSetupDisplayRangeUnit
             // 
@@ -65,9 +62,6 @@ namespace SYVILIA
             this.comboBoxWaypointSetupArrivalRange.Name = "comboBoxWaypointSetupArrivalRange";
             this.comboBoxWaypointSetupArrivalRange.Size = new System.Drawing.Size(120, 23);
             this.comboBoxWaypointSetupArrivalRange.TabIndex = 2;
-            this.comboBoxWaypointSetupArrivalRange.Tag = DataManager.DataManagerID.ArrivalRange;
-            this.comboBoxWaypointSetupArrivalRange.SelectedIndexChanged += new System.EventHandler(this.comboBoxWaypointSetup_SelectedIndexChanged);
-            this.comboBoxWaypointSetupArrivalRange.Enter += new System.EventHandler(this.comboBoxWaypointSetup_Enter);
             // 
             // labelWaypointSetupArrivalRangeUnit
             // 
@@ -89,9 +83,6 @@ namespace SYVILIA
             this.comboBoxWaypointSetupRoutingOperation.Name = "comboBoxWaypointSetupRoutingOperation";
             this.comboBoxWaypointSetupRoutingOperation.Size = new System.Drawing.Size(120, 23);
             this.comboBoxWaypointSetupRoutingOperation.TabIndex = 3;
-            this.comboBoxWaypointSetupRoutingOperation.Tag = DataManager.DataManagerID.RoutingOperation;
-            this.comboBoxWaypointSetupRoutingOperation.SelectedIndexChanged += new System.EventHandler(this.comboBoxWaypointSetup_SelectedIndexChanged);
-            this.comboBoxWaypointSetupRoutingOperation.Enter += new System.EventHandler(this.comboBoxWaypointSetup_Enter);
             // 
             // FormWaypointSetup
             // 
