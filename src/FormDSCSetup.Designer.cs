@@ -100,8 +100,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupIndividualReply.Name = "comboBoxDSCSetupIndividualReply";
             this.comboBoxDSCSetupIndividualReply.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupIndividualReply.TabIndex = 4;
-            this.comboBoxDSCSetupIndividualReply.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupIndividualReply.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupIndividualAck
             // 
@@ -119,8 +117,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupIndividualAck.Name = "comboBoxDSCSetupIndividualAck";
             this.comboBoxDSCSetupIndividualAck.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupIndividualAck.TabIndex = 6;
-            this.comboBoxDSCSetupIndividualAck.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupIndividualAck.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupIndividualRing
             // 
@@ -138,8 +134,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupIndividualRing.Name = "comboBoxDSCSetupIndividualRing";
             this.comboBoxDSCSetupIndividualRing.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupIndividualRing.TabIndex = 8;
-            this.comboBoxDSCSetupIndividualRing.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupIndividualRing.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupPositionReply
             // 
@@ -157,8 +151,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupPositionReply.Name = "comboBoxDSCSetupPositionReply";
             this.comboBoxDSCSetupPositionReply.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupPositionReply.TabIndex = 10;
-            this.comboBoxDSCSetupPositionReply.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupPositionReply.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupAutoPOSPolling
             // 
@@ -176,8 +168,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupAutoPOSPolling.Name = "comboBoxDSCSetupAutoPOSPolling";
             this.comboBoxDSCSetupAutoPOSPolling.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupAutoPOSPolling.TabIndex = 12;
-            this.comboBoxDSCSetupAutoPOSPolling.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupAutoPOSPolling.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupAutoPOSTime
             // 
@@ -195,8 +185,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupAutoPOSTime.Name = "comboBoxDSCSetupAutoPOSTime";
             this.comboBoxDSCSetupAutoPOSTime.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupAutoPOSTime.TabIndex = 14;
-            this.comboBoxDSCSetupAutoPOSTime.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupAutoPOSTime.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupCHSwitchTimer
             // 
@@ -214,8 +202,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupCHSwitchTimer.Name = "comboBoxDSCSetupCHSwitchTimer";
             this.comboBoxDSCSetupCHSwitchTimer.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupCHSwitchTimer.TabIndex = 16;
-            this.comboBoxDSCSetupCHSwitchTimer.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupCHSwitchTimer.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupNoACTTimer
             // 
@@ -233,8 +219,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupNoACTTimer.Name = "comboBoxDSCSetupNoACTTimer";
             this.comboBoxDSCSetupNoACTTimer.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupNoACTTimer.TabIndex = 18;
-            this.comboBoxDSCSetupNoACTTimer.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupNoACTTimer.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupPOSFixWait
             // 
@@ -252,8 +236,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupPOSFixWait.Name = "comboBoxDSCSetupPOSFixWait";
             this.comboBoxDSCSetupPOSFixWait.Size = new System.Drawing.Size(110, 23);
             this.comboBoxDSCSetupPOSFixWait.TabIndex = 20;
-            this.comboBoxDSCSetupPOSFixWait.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupPOSFixWait.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepIndividual
             // 
@@ -271,8 +253,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepIndividual.Name = "comboBoxDSCSetupBeepIndividual";
             this.comboBoxDSCSetupBeepIndividual.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepIndividual.TabIndex = 22;
-            this.comboBoxDSCSetupBeepIndividual.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepIndividual.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepGroup
             // 
@@ -290,8 +270,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepGroup.Name = "comboBoxDSCSetupBeepGroup";
             this.comboBoxDSCSetupBeepGroup.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepGroup.TabIndex = 24;
-            this.comboBoxDSCSetupBeepGroup.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepGroup.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepAllShips
             // 
@@ -309,8 +287,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepAllShips.Name = "comboBoxDSCSetupBeepAllShips";
             this.comboBoxDSCSetupBeepAllShips.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepAllShips.TabIndex = 26;
-            this.comboBoxDSCSetupBeepAllShips.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepAllShips.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepPOSRequest
             // 
@@ -328,8 +304,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepPOSRequest.Name = "comboBoxDSCSetupBeepPOSRequest";
             this.comboBoxDSCSetupBeepPOSRequest.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepPOSRequest.TabIndex = 28;
-            this.comboBoxDSCSetupBeepPOSRequest.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepPOSRequest.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepPOSReport
             // 
@@ -347,8 +321,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepPOSReport.Name = "comboBoxDSCSetupBeepPOSReport";
             this.comboBoxDSCSetupBeepPOSReport.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepPOSReport.TabIndex = 30;
-            this.comboBoxDSCSetupBeepPOSReport.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepPOSReport.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepGeographic
             // 
@@ -366,8 +338,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepGeographic.Name = "comboBoxDSCSetupBeepGeographic";
             this.comboBoxDSCSetupBeepGeographic.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepGeographic.TabIndex = 32;
-            this.comboBoxDSCSetupBeepGeographic.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepGeographic.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepPolling
             // 
@@ -385,8 +355,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepPolling.Name = "comboBoxDSCSetupBeepPolling";
             this.comboBoxDSCSetupBeepPolling.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepPolling.TabIndex = 34;
-            this.comboBoxDSCSetupBeepPolling.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepPolling.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // labelDSCSetupBeepTestCall
             // 
@@ -404,8 +372,6 @@ namespace SYVILIA
             this.comboBoxDSCSetupBeepTestCall.Name = "comboBoxDSCSetupBeepTestCall";
             this.comboBoxDSCSetupBeepTestCall.Size = new System.Drawing.Size(85, 23);
             this.comboBoxDSCSetupBeepTestCall.TabIndex = 36;
-            this.comboBoxDSCSetupBeepTestCall.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSCSetup_SelectedIndexChanged);
-            this.comboBoxDSCSetupBeepTestCall.Enter += new System.EventHandler(this.comboBoxDSCSetup_Enter);
             // 
             // groupBoxDSCSetupBeep
             // 

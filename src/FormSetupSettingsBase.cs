@@ -6,7 +6,8 @@ namespace SYVILIA
 {
     /// <summary>
     /// A Setup page of settings, each a combo box bound to its GALVORIO02Utility table and written
-    /// with DataManager.SetData as it is changed (SetData sets Edited).
+    /// with DataManager.SetData as it is changed (SetData sets Edited). A bit setting is listed by
+    /// the table's keys 0 and 1.
     /// </summary>
     public abstract class FormSetupSettingsBase : Form, IFormBase
     {
@@ -75,7 +76,8 @@ namespace SYVILIA
             RefreshPage(dataManager);
             foreach (KeyValuePair<ComboBox, DataManager.DataManagerID> setting in _Settings)
             {
-                setting.Key.SelectedValue = dataManager.GetData(setting.Value);
+                // Bits are read as bool and shown as 0 or 1.
+                setting.Key.SelectedValue = Convert.ToInt32(dataManager.GetData(setting.Value));
             }
             _Initializing = false;
             base.Refresh();
@@ -114,7 +116,18 @@ namespace SYVILIA
             {
                 return;
             }
-            GALVORIO02Utility.GetDataManager().SetData(_Settings[comboBox], (int)comboBox.SelectedValue);
+            DataManager dataManager = GALVORIO02Utility.GetDataManager();
+            DataManager.DataManagerID id = _Settings[comboBox];
+            int value = (int)comboBox.SelectedValue;
+            // SetData takes a bit setting as bool, as GetData gives it.
+            if (dataManager.GetData(id) is bool)
+            {
+                dataManager.SetData(id, Convert.ToBoolean(value));
+            }
+            else
+            {
+                dataManager.SetData(id, value);
+            }
         }
 
         private void comboBox_Enter(object sender, EventArgs e)

@@ -186,7 +186,8 @@ namespace SYVILIA.Tests
                 Find<ComboBox>(frame, "comboBoxDSCSetupIndividualRing").SelectedValue = 4;
                 Find<ComboBox>(frame, "comboBoxDSCSetupIndividualAck").SelectedValue = 1 - Convert.ToInt32(dm.GetData(DataManager.DataManagerID.IndividualAck));
                 bool testCall = (bool)dm.GetData(DataManager.DataManagerID.TestCall);
-                Find<ComboBox>(frame, "comboBoxDSCSetupBeepTestCall").SelectedItem = testCall ? "OFF" : "ON";
+                ComboBox testCallBox = Find<ComboBox>(frame, "comboBoxDSCSetupBeepTestCall");
+                testCallBox.SelectedIndex = testCallBox.FindStringExact(testCall ? "OFF" : "ON");
 
                 Assert.Equal(4, dm.GetData(DataManager.DataManagerID.IndividualRing));
                 Assert.Equal(!testCall, dm.GetData(DataManager.DataManagerID.TestCall));
