@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SYVILIA
@@ -94,6 +95,26 @@ namespace SYVILIA
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// Lists the choices, and after them any member they lack under its own value, in each
+        /// member combo box, and selects the record's members.
+        /// </summary>
+        protected static void BindMembers<T>(ComboBox[] comboBoxes, List<KeyValuePair<T, string>> choices, T[] members)
+        {
+            foreach (T member in members)
+            {
+                if (!choices.Exists(choice => choice.Key.Equals(member)))
+                {
+                    choices.Add(new KeyValuePair<T, string>(member, member.ToString()));
+                }
+            }
+            for (int i = 0; i < comboBoxes.Length; i++)
+            {
+                comboBoxes[i].DataSource = new BindingSource(choices, null);
+                comboBoxes[i].SelectedValue = members[i];
+            }
         }
 
         /// <summary>

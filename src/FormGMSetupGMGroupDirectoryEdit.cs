@@ -51,26 +51,11 @@ namespace SYVILIA
             // directory does not hold is kept under its MMSI.
             List<KeyValuePair<string, string>> choices = new List<KeyValuePair<string, string>>();
             choices.Add(new KeyValuePair<string, string>(string.Empty, string.Empty));
-            List<string> known = new List<string>();
             foreach (IndividualData individual in (List<IndividualData>)dataManager.GetData(DataManager.DataManagerID.IndividualDirectory))
             {
                 choices.Add(new KeyValuePair<string, string>(individual.MMSI, individual.IndividualName + " (" + individual.MMSI + ")"));
-                known.Add(individual.MMSI);
             }
-            foreach (string mmsi in data.MemberIDArray)
-            {
-                if (!string.IsNullOrEmpty(mmsi) && !known.Contains(mmsi))
-                {
-                    choices.Add(new KeyValuePair<string, string>(mmsi, mmsi));
-                    known.Add(mmsi);
-                }
-            }
-            for (int i = 0; i < this._MemberComboBoxes.Length; i++)
-            {
-                ComboBox comboBox = this._MemberComboBoxes[i];
-                comboBox.DataSource = new BindingSource(choices, null);
-                comboBox.SelectedValue = data.MemberIDArray[i];
-            }
+            BindMembers(this._MemberComboBoxes, choices, data.MemberIDArray);
             return _GMGroupData != null;
         }
 

@@ -54,26 +54,11 @@ namespace SYVILIA
             // no waypoint holds is kept under its number.
             List<KeyValuePair<int, string>> choices = new List<KeyValuePair<int, string>>();
             choices.Add(new KeyValuePair<int, string>(NoWaypoint, string.Empty));
-            List<int> known = new List<int> { NoWaypoint };
             foreach (WaypointData waypoint in (List<WaypointData>)dataManager.GetData(DataManager.DataManagerID.WaypointDirectory))
             {
                 choices.Add(new KeyValuePair<int, string>(waypoint.Number, waypoint.WPTName));
-                known.Add(waypoint.Number);
             }
-            foreach (int number in data.MemberNumberArray)
-            {
-                if (!known.Contains(number))
-                {
-                    choices.Add(new KeyValuePair<int, string>(number, number.ToString()));
-                    known.Add(number);
-                }
-            }
-            for (int i = 0; i < this._MemberComboBoxes.Length; i++)
-            {
-                ComboBox comboBox = this._MemberComboBoxes[i];
-                comboBox.DataSource = new BindingSource(choices, null);
-                comboBox.SelectedValue = data.MemberNumberArray[i];
-            }
+            BindMembers(this._MemberComboBoxes, choices, data.MemberNumberArray);
             return _RouteData != null;
         }
 
