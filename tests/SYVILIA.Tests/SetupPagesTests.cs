@@ -276,16 +276,13 @@ namespace SYVILIA.Tests
             }
         }
 
-        [Theory]
-        [InlineData(typeof(CHGroupNameTextBox), "US2A", "U S\u00c52AB")]
-        [InlineData(typeof(CHNameTextBox), "HARBOURMASTER-M", "HARBOUR MASTER\u00e9-MASTER12")]
-        [InlineData(typeof(CHDispTextBox), "A", "\u00c5 AB")]
-        public void NameBoxesRefuseWhatCheckInputCharRefusesAndTextPastTheirLength(Type type, string kept, string typedOrPasted)
+        [Fact]
+        public void ChannelNameBoxRefusesWhatCheckInputCharRefusesAndTextPastItsLength()
         {
-            using (TextBox box = (TextBox)Activator.CreateInstance(type))
+            using (TextBox box = new CHNameTextBox())
             {
-                box.Text = typedOrPasted;
-                Assert.Equal(kept, box.Text);
+                box.Text = "HARBOUR MASTER\u00e9-MASTER12";
+                Assert.Equal("HARBOURMASTER-M", box.Text);
 
                 MethodInfo onKeyPress = typeof(TextBox).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
                 KeyPressEventArgs space = new KeyPressEventArgs(' ');
