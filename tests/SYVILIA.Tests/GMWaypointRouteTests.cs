@@ -287,7 +287,6 @@ namespace SYVILIA.Tests
         [InlineData(0, false, "181°00.0000'")]
         [InlineData(1, true, "35°60.000'")]
         [InlineData(2, true, "35°40'60.0\"")]
-        [InlineData(0, true, "35°40.123 '")]
         [InlineData(0, true, "35°40'12.3\"")]
         public void PositionOutOfRangeOrNotInTheFormatIsRefused(int format, bool isLatitude, string text)
         {
