@@ -17,6 +17,11 @@ namespace SYVILIA
         /// </summary>
         private bool _Initializing;
 
+        /// <summary>
+        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
+        /// </summary>
+        private bool _EnabledChanging;
+
         protected FormChannelsSetupCHGroupBase()
         {
             _Initializing = true;
@@ -73,10 +78,26 @@ namespace SYVILIA
         }
 
         /// <summary>
+        /// Mono refreshes every page when a dialog changes the window's Enabled, hidden pages too;
+        /// the page is then neither reloaded nor shown.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
         /// Reloads the channels from the current DataManager.
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
             _Initializing = true;
             this.Visible = false;
             this.Visible = true;

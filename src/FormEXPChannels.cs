@@ -15,6 +15,11 @@ namespace SYVILIA
 
         private bool _Initializing;
 
+        /// <summary>
+        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
+        /// </summary>
+        private bool _EnabledChanging;
+
         private IContainer components;
         private DataGridView dataGridViewEXPChannels;
         private TextBox textBoxEXPChannelsNumber;
@@ -51,10 +56,27 @@ namespace SYVILIA
         #region Operations
 
         /// <summary>
+        /// Mono refreshes every page when a dialog changes the window's Enabled, hidden pages too;
+        /// the page is then neither reloaded nor shown.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
         /// EXP Channel List의 내용을 Refresh한다.
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
+
             // Initializing를 True로 변경
             this._Initializing = true;
 

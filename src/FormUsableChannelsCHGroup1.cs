@@ -15,6 +15,11 @@ namespace SYVILIA
         private bool _Initializing;
 
         /// <summary>
+        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        /// <summary>
         /// PO(データ値：文字列値)の辞書。
         /// </summary>
         private Dictionary<int, string> _PoDictionary;
@@ -221,10 +226,26 @@ namespace SYVILIA
         }
 
         /// <summary>
+        /// Mono refreshes every page when a dialog changes the window's Enabled, hidden pages too;
+        /// the page is then neither reloaded nor shown.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
         /// 画面の表示を更新します。
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
             updateDisplay(-1);
         }
 
@@ -368,7 +389,9 @@ namespace SYVILIA
             }
 
             //更新
-            updateDisplay(this.dataGridViewUsableChannelsCHGroup1.SelectedRows[0].Index);
+            // The rows are rebuilt once the grid has finished the edit (Mono's grid goes on with a
+            // Return key after this handler and fails on rows cleared under it).
+            this.BeginInvoke(new Action<int>(updateDisplay), this.dataGridViewUsableChannelsCHGroup1.SelectedRows[0].Index);
         }
 
         /// <summary>
@@ -506,6 +529,16 @@ namespace SYVILIA
             }
         }
 
+        private void dataGridViewUsableChannelsCHGroup1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono turns a check box over without raising CurrentCellDirtyStateChanged, so the
+            // click is committed here.
+            if (this.dataGridViewUsableChannelsCHGroup1.IsCurrentCellInEditMode && this.dataGridViewUsableChannelsCHGroup1.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                this.dataGridViewUsableChannelsCHGroup1.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
         private void dataGridViewUsableChannelsCHGroup1_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == this.columnUsableChannelsCHGroup1PO.Index
@@ -576,6 +609,7 @@ namespace SYVILIA
             this.dataGridViewUsableChannelsCHGroup1.Size = new Size(521, 377);
             this.dataGridViewUsableChannelsCHGroup1.TabIndex = 0;
             this.dataGridViewUsableChannelsCHGroup1.CellClick += new DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup1_CellClick);
+            this.dataGridViewUsableChannelsCHGroup1.CellContentClick += new DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup1_CellContentClick);
             this.dataGridViewUsableChannelsCHGroup1.CellEnter += new DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup1_CellEnter);
             this.dataGridViewUsableChannelsCHGroup1.CellValueChanged += new DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup1_CellValueChanged);
             this.dataGridViewUsableChannelsCHGroup1.CurrentCellDirtyStateChanged += new EventHandler(this.dataGridViewUsableChannelsCHGroup1_CurrentCellDirtyStateChanged);

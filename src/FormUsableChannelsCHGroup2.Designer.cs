@@ -56,6 +56,7 @@ namespace SYVILIA
             this.dataGridViewUsableChannelsCHGroup2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewUsableChannelsCHGroup2.Size = new System.Drawing.Size(521, 377);
             this.dataGridViewUsableChannelsCHGroup2.TabIndex = 1;
+            this.dataGridViewUsableChannelsCHGroup2.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup2_CellContentClick);
             this.dataGridViewUsableChannelsCHGroup2.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup2_CellClick);
             this.dataGridViewUsableChannelsCHGroup2.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup2_CellEnter);
             this.dataGridViewUsableChannelsCHGroup2.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup2_CellValueChanged);

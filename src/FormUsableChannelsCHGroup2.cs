@@ -15,6 +15,12 @@ namespace SYVILIA
         /// handlers skip those changes and do not write them back or rebuild the grid again.
         /// </summary>
         private bool _Initializing = false;
+
+        /// <summary>
+        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
+        /// </summary>
+        private bool _EnabledChanging;
+
         /// <summary>
         /// Saved by the Scroll handler and put back by updateDisplay, because clearing and
         /// refilling the rows loses the scroll position.
@@ -239,10 +245,26 @@ namespace SYVILIA
         }
 
         /// <summary>
+        /// Mono refreshes every page when a dialog changes the window's Enabled, hidden pages too;
+        /// the page is then neither reloaded nor shown.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
         /// Re-reads the store and rebuilds the grid without a selected row.
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
             System.Diagnostics.Debug.WriteLine("FormUsableChannelsCHGroup2::Refresh() begin.");
 
             // 読みだし・画面更新
@@ -394,7 +416,9 @@ namespace SYVILIA
             }
 
             // 読み込み・データ表示域更新
-            updateDisplay(this.dataGridViewUsableChannelsCHGroup2.SelectedRows[0].Index);
+            // The rows are rebuilt once the grid has finished the edit (Mono's grid goes on with a
+            // Return key after this handler and fails on rows cleared under it).
+            this.BeginInvoke(new Action<int>(updateDisplay), this.dataGridViewUsableChannelsCHGroup2.SelectedRows[0].Index);
 
             System.Diagnostics.Debug.WriteLine("FormUsableChannelsCHGroup2::dataGridViewUsableChannelsCHGroup2_CellValueChanged() end.");
         }
@@ -506,6 +530,16 @@ namespace SYVILIA
             {
                 // 水平方向右への移動は、＋になるらしい。
                 _NowHorizontalScrollPixcell = e.NewValue;
+            }
+        }
+
+        private void dataGridViewUsableChannelsCHGroup2_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono turns a check box over without raising CurrentCellDirtyStateChanged, so the
+            // click is committed here.
+            if (this.dataGridViewUsableChannelsCHGroup2.IsCurrentCellInEditMode && this.dataGridViewUsableChannelsCHGroup2.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                this.dataGridViewUsableChannelsCHGroup2.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
         }
 

@@ -75,6 +75,7 @@ namespace SYVILIA
             this.dataGridViewUsableChannelsCHGroup3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewUsableChannelsCHGroup3.Size = new System.Drawing.Size(521, 377);
             this.dataGridViewUsableChannelsCHGroup3.TabIndex = 1;
+            this.dataGridViewUsableChannelsCHGroup3.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup3_CellContentClick);
             this.dataGridViewUsableChannelsCHGroup3.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup3_CellClick);
             this.dataGridViewUsableChannelsCHGroup3.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup3_CellEnter);
             this.dataGridViewUsableChannelsCHGroup3.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsCHGroup3_CellValueChanged);

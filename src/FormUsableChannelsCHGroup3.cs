@@ -25,6 +25,11 @@ namespace SYVILIA
         private bool _Initializing;
 
         /// <summary>
+        /// Set while the page's Enabled changes, when Mono refreshes it without a reload meant.
+        /// </summary>
+        private bool _EnabledChanging;
+
+        /// <summary>
         /// PO格納
         /// </summary>
         private Dictionary<int, string> _PoDictionary;
@@ -290,10 +295,26 @@ namespace SYVILIA
         }
 
         /// <summary>
+        /// Mono refreshes every page when a dialog changes the window's Enabled, hidden pages too;
+        /// the page is then neither reloaded nor shown.
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            _EnabledChanging = true;
+            base.OnEnabledChanged(e);
+            _EnabledChanging = false;
+        }
+
+        /// <summary>
         /// 画面を更新
         /// </summary>
         public override void Refresh()
         {
+            if (_EnabledChanging)
+            {
+                base.Refresh();
+                return;
+            }
             // A plain refresh rebuilds the grid with no row selected and without restoring the
             // scroll position.
             this.updateDisplay(-1);
@@ -453,7 +474,9 @@ namespace SYVILIA
             int selectedIndex = this.dataGridViewUsableChannelsCHGroup3.SelectedRows[0].Index;
 
             //更新
-            this.updateDisplay(selectedIndex);
+            // The rows are rebuilt once the grid has finished the edit (Mono's grid goes on with a
+            // Return key after this handler and fails on rows cleared under it).
+            this.BeginInvoke(new Action<int>(updateDisplay), selectedIndex);
         }
 
         /// <summary>
@@ -575,6 +598,16 @@ namespace SYVILIA
                 // 水平方向（左右）にスクロールしている場合、
                 // 現在の位置の値を保存する
                 _NowHorizontalScrollPixcell = e.NewValue;
+            }
+        }
+
+        private void dataGridViewUsableChannelsCHGroup3_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono turns a check box over without raising CurrentCellDirtyStateChanged, so the
+            // click is committed here.
+            if (this.dataGridViewUsableChannelsCHGroup3.IsCurrentCellInEditMode && this.dataGridViewUsableChannelsCHGroup3.CurrentCell is DataGridViewCheckBoxCell)
+            {
+                this.dataGridViewUsableChannelsCHGroup3.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
         }
 

@@ -55,6 +55,7 @@ namespace SYVILIA
             this.dataGridViewUsableChannelsWXCHGroup.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewUsableChannelsWXCHGroup.Size = new System.Drawing.Size(521, 377);
             this.dataGridViewUsableChannelsWXCHGroup.TabIndex = 0;
+            this.dataGridViewUsableChannelsWXCHGroup.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsWXCHGroup_CellContentClick);
             this.dataGridViewUsableChannelsWXCHGroup.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsWXCHGroup_CellClick);
             this.dataGridViewUsableChannelsWXCHGroup.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewUsableChannelsWXCHGroup_CellValueChanged);
             this.dataGridViewUsableChannelsWXCHGroup.CurrentCellDirtyStateChanged += new System.EventHandler(this.dataGridViewUsableChannelsWXCHGroup_CurrentCellDirtyStateChanged);

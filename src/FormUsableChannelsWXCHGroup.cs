@@ -75,7 +75,9 @@ namespace SYVILIA
         /// <summary>
         /// Stores an enable or name change of one WX channel. SCAN MEM is written back as it was
         /// read. Enabling or disabling changes the enabled-only WX list, which decides whether the
-        /// WX node under Channels setup is shown, so the tree follows.
+        /// WX node under Channels setup is shown, so the tree follows, once the grid has finished
+        /// the click; rebuilding the tree takes this page's node out and back, so it is selected
+        /// again.
         /// </summary>
         private void dataGridViewUsableChannelsWXCHGroup_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
@@ -96,7 +98,11 @@ namespace SYVILIA
                 MainFrame mainFrame = this.ParentForm as MainFrame;
                 if (mainFrame != null)
                 {
-                    mainFrame.TreeDisplayChanged();
+                    this.BeginInvoke(new Action(delegate
+                    {
+                        mainFrame.TreeDisplayChanged();
+                        mainFrame.SetSelectedNodeByName(GALVORIO02Resources.Menu04_03_04);
+                    }));
                 }
             }
             else if (e.ColumnIndex == this.columnUsableChannelsWXCHGroupChannelName.Index)
@@ -121,6 +127,18 @@ namespace SYVILIA
         {
             if (!_Initializing && this.dataGridViewUsableChannelsWXCHGroup.CurrentCellAddress.X == this.columnUsableChannelsWXCHGroupEnable.Index
                 && this.dataGridViewUsableChannelsWXCHGroup.IsCurrentCellDirty)
+            {
+                this.dataGridViewUsableChannelsWXCHGroup.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
+        }
+
+        /// <summary>
+        /// Mono turns a check box over without raising CurrentCellDirtyStateChanged, so the click is
+        /// committed here.
+        /// </summary>
+        private void dataGridViewUsableChannelsWXCHGroup_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (this.dataGridViewUsableChannelsWXCHGroup.IsCurrentCellInEditMode && this.dataGridViewUsableChannelsWXCHGroup.CurrentCell is DataGridViewCheckBoxCell)
             {
                 this.dataGridViewUsableChannelsWXCHGroup.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -244,13 +245,18 @@ namespace SYVILIA.Tests
             using (DealerWindow window = new DealerWindow("EXP"))
             {
                 Assert.Null(window.NodeText(GALVORIO02Resources.Menu01_04_04));
+                // With EXP channels in use, the EXP node follows the WX node in the tree.
+                TestData.Field<ComboBox>(window.Open<FormAdvancedSetup>(GALVORIO02Resources.Menu04), "comboBoxAdvancedSetupUsableEXPCH").SelectedItem = "ON";
                 FormUsableChannelsWXCHGroup page = window.Open<FormUsableChannelsWXCHGroup>(GALVORIO02Resources.Menu04_03_04);
                 DataGridView grid = TestData.Field<DataGridView>(page, "dataGridViewUsableChannelsWXCHGroup");
                 Assert.Equal(10, grid.Rows.Count);
                 Assert.Equal("162.400", grid.Rows[1].Cells[3].Value);
 
-                grid.Rows[1].Cells[2].Value = true;
+                ClickCell(grid, 2, 1);
                 grid.Rows[1].Cells[4].Value = "NOAA 2";
+                Application.DoEvents();
+                // The tree follows, and the page of the selected node stays the one shown.
+                Assert.Same(page, window.Page);
 
                 List<WeatherChannelData> enabled = (List<WeatherChannelData>)window.Data.GetData(DataManager.DataManagerID.WeatherChannel);
                 Assert.Equal(1, Assert.Single(enabled).Index);
@@ -278,12 +284,62 @@ namespace SYVILIA.Tests
                 Assert.True(grid.BeginEdit(false));
                 ((ComboBox)grid.EditingControl).SelectedItem = "LOW";
                 grid.EndEdit();
+                Application.DoEvents();
                 Assert.Equal(GALVORIO02Utility.TXPO_LOW_VALUE, window.Data.GetChannelData(2, index, true).TXPO);
                 Assert.False(grid.Rows[row].Cells[8].ReadOnly);
 
-                grid.Rows[row].Cells[2].Value = false;
+                ClickCell(grid, 2, row);
+                Application.DoEvents();
                 Assert.Equal(enabledBefore - 1, Count(window.Data, DataManager.DataManagerID.ChannelGroup2));
             }
+        }
+
+        [Fact]
+        public void ChannelNameEndedWithReturnIsStoredAndThePageStays()
+        {
+            using (DealerWindow window = new DealerWindow())
+            {
+                FormUsableChannelsCHGroup1 page = window.Open<FormUsableChannelsCHGroup1>(GALVORIO02Resources.Menu04_03_01);
+                DataGridView grid = TestData.Field<DataGridView>(page, "dataGridViewUsableChannelsCHGroup1");
+                grid.CurrentCell = grid.Rows[2].Cells[6];
+                Assert.True(grid.BeginEdit(true));
+                grid.EditingControl.Text = "HAIL1";
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Enter });
+                Application.DoEvents();
+
+                Assert.Equal("HAIL1", window.Data.GetChannelData(1, 2, true).Name);
+                Assert.Same(page, window.Page);
+                Assert.Equal("HAIL1", grid.Rows[2].Cells[6].Value);
+            }
+        }
+
+        [Fact]
+        public void AfterADialogOnlyThePageOfTheSelectedNodeShows()
+        {
+            using (DealerWindow window = new DealerWindow())
+            {
+                // Grid pages shown before, then hidden behind the Setup page.
+                TestData.Field<ComboBox>(window.Open<FormAdvancedSetup>(GALVORIO02Resources.Menu04), "comboBoxAdvancedSetupUsableEXPCH").SelectedItem = "ON";
+                window.Open<FormEXPChannels>(GALVORIO02Resources.Menu05);
+                window.Open<FormUsableChannelsCHGroup1>(GALVORIO02Resources.Menu04_03_01);
+                window.Open<FormChannelsSetupCHGroup1>(GALVORIO02Resources.Menu01_04_01);
+                FormSetupMenu setup = window.Open<FormSetupMenu>(GALVORIO02Resources.Menu01);
+
+                // File > Save As, cancelled.
+                TestData.Field<ToolStripMenuItem>(window.Frame, "toolStripMenuItemSaveAs").PerformClick();
+
+                Assert.Equal(new Form[] { setup }, TestData.Field<Panel>(window.Frame, "panelStartB").Controls.OfType<Form>().Where(f => f.Visible));
+            }
+        }
+
+        /// <summary>
+        /// A click on a check box cell as Mono's grid takes it: the cell becomes current, then its
+        /// content is clicked.
+        /// </summary>
+        internal static void ClickCell(DataGridView grid, int column, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
 
         /// <summary>
