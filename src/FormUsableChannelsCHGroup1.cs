@@ -442,6 +442,19 @@ namespace SYVILIA
                     textBox.TextChanged += new EventHandler(dataGridViewTextBox_TextChaned);
                 }
             }
+
+            // Mono's combo editing control does not mark the cell dirty when an item is picked,
+            // so the pick is committed here.
+            if (e.Control is ComboBox)
+            {
+                ((ComboBox)e.Control).SelectionChangeCommitted -= new EventHandler(dataGridViewComboBox_SelectionChangeCommitted);
+                ((ComboBox)e.Control).SelectionChangeCommitted += new EventHandler(dataGridViewComboBox_SelectionChangeCommitted);
+            }
+        }
+
+        void dataGridViewComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.dataGridViewUsableChannelsCHGroup1.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         /// <summary>

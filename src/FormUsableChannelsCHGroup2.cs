@@ -474,6 +474,19 @@ namespace SYVILIA
                     tb.TextChanged += dataGridViewTextBox_TextChaned;
                 }
             }
+
+            // Mono's combo editing control does not mark the cell dirty when an item is picked,
+            // so the pick is committed here.
+            if (e.Control is ComboBox)
+            {
+                ((ComboBox)e.Control).SelectionChangeCommitted -= dataGridViewComboBox_SelectionChangeCommitted;
+                ((ComboBox)e.Control).SelectionChangeCommitted += dataGridViewComboBox_SelectionChangeCommitted;
+            }
+        }
+
+        void dataGridViewComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.dataGridViewUsableChannelsCHGroup2.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         private void dataGridViewTextBox_KeyPress(object sender, KeyPressEventArgs e)

@@ -531,6 +531,19 @@ namespace SYVILIA
                     tb.TextChanged += new EventHandler(dataGridViewTextBox_TextChaned);
                 }
             }
+
+            // Mono's combo editing control does not mark the cell dirty when an item is picked,
+            // so the pick is committed here.
+            if (e.Control is ComboBox)
+            {
+                ((ComboBox)e.Control).SelectionChangeCommitted -= new EventHandler(dataGridViewComboBox_SelectionChangeCommitted);
+                ((ComboBox)e.Control).SelectionChangeCommitted += new EventHandler(dataGridViewComboBox_SelectionChangeCommitted);
+            }
+        }
+
+        void dataGridViewComboBox_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            this.dataGridViewUsableChannelsCHGroup3.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
         /// <summary>

@@ -278,12 +278,14 @@ namespace SYVILIA.Tests
                 int row = grid.Rows.Cast<DataGridViewRow>().First(r => (bool)r.Cells[2].Value && "HI".Equals(r.Cells[7].Value)).Index;
                 int index = Convert.ToInt32(grid.Rows[row].Cells[0].Value);
 
-                // The first combo edit of a page, as a user makes it.
+                // The first combo edit of a page, picked as Mono's drop-down takes it: the item is
+                // selected, then the pick is committed, and the cell is not left.
                 grid.Rows[row].Selected = true;
                 grid.CurrentCell = grid.Rows[row].Cells[7];
                 Assert.True(grid.BeginEdit(false));
-                ((ComboBox)grid.EditingControl).SelectedItem = "LOW";
-                grid.EndEdit();
+                ComboBox combo = (ComboBox)grid.EditingControl;
+                combo.SelectedItem = "LOW";
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
                 Application.DoEvents();
                 Assert.Equal(GALVORIO02Utility.TXPO_LOW_VALUE, window.Data.GetChannelData(2, index, true).TXPO);
                 Assert.False(grid.Rows[row].Cells[8].ReadOnly);
