@@ -78,10 +78,10 @@ namespace SYVILIA
                     int chGNumberPosition = delPresetCHStr.IndexOf("CHG") + 3;
                     int chGNumber = Convert.ToInt32(delPresetCHStr[chGNumberPosition].ToString());
                     // LastIndexOf skips the "CH" inside "CHG" and finds the one in "PresetCH". For
-                    // CHG2PresetCH7 this reads the single character '7'. Only one character is
-                    // read.
+                    // CHG2PresetCH7 this reads '7', and for CHG2PresetCH10 it reads '10'. All
+                    // characters to the end of the name are read.
                     int chNameNumberPosition = delPresetCHStr.LastIndexOf("CH") + 2;
-                    int chNameNumber = Convert.ToInt32(delPresetCHStr[chNameNumberPosition].ToString());
+                    int chNameNumber = Convert.ToInt32(delPresetCHStr.Substring(chNameNumberPosition));
                     // The value -1 means no group matched. It keeps the comparison below from
                     // clearing anything when the group digit is not 1, 2 or 3.
                     int presetGroupCHNumber = -1;

@@ -63,6 +63,9 @@ namespace SYVILIA.Tests
                 channel.ChannelName = "PILOT";
                 window.Data.SetEXPChannelData(channel);
                 window.Data.SetData(DataManager.DataManagerID.UsableEXPCH, 1);
+                // Group 1's tenth preset holds the channel (EXP channel 1 is 4097) and is its last preset.
+                window.Data.SetData(DataManager.DataManagerID.CHG1PresetCH10, 4097);
+                window.Data.SetData(DataManager.DataManagerID.LastPresetCHGroup1, 10);
                 // As after opening a file that holds the channel.
                 window.Frame.Initialize();
                 FormEXPChannels list = window.Open<FormEXPChannels>(GALVORIO02Resources.Menu05);
@@ -74,6 +77,8 @@ namespace SYVILIA.Tests
                 Assert.Empty((List<EXPChannelData>)window.Data.GetData(DataManager.DataManagerID.ListEXPChannels));
                 Assert.Null(window.NodeText("001"));
                 Assert.Equal(0, TestData.Field<DataGridView>(list, "dataGridViewEXPChannels").Rows.Count);
+                Assert.Equal(255, (int)window.Data.GetData(DataManager.DataManagerID.CHG1PresetCH10));
+                Assert.Equal(255, (int)window.Data.GetData(DataManager.DataManagerID.LastPresetCHGroup1));
                 Assert.True(window.Data.Edited);
             }
         }
