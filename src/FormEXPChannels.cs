@@ -193,12 +193,12 @@ namespace SYVILIA
         {
             // 선택된 항목의 개수 및 전체 항목 수를 표시
             int maxRowCount = this.dataGridViewEXPChannels.Rows.Count;
-            // For example, seven rows show "07 / " followed by MaxGroupDirectoryCount as two
+            // For example, seven rows show "07 / " followed by MaxEXPChannelsCount as two
             // digits.
-            this.textBoxEXPChannelsNumber.Text = string.Format("{0:D2} / {1:D2}", maxRowCount, GALVORIO02Utility.MaxGroupDirectoryCount);
+            this.textBoxEXPChannelsNumber.Text = string.Format("{0:D2} / {1:D2}", maxRowCount, GALVORIO02Utility.MaxEXPChannelsCount);
 
             // 새로운 EXP Channel을 Add할 수 있는지 표시
-            if (maxRowCount < GALVORIO02Utility.MaxGroupDirectoryCount)
+            if (maxRowCount < GALVORIO02Utility.MaxEXPChannelsCount)
             {
                 this.buttonEXPChannelsNEW.Enabled = true;
             }
