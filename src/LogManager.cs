@@ -23,6 +23,11 @@ namespace SYVILIA
         private static readonly string _emptyData = string.Empty.PadLeft(40, 'F');
 
         /// <summary>
+        /// KMLの名前空間
+        /// </summary>
+        private const string _kmlNamespace = "http://www.opengis.net/kml/2.2";
+
+        /// <summary>
         /// POSデータ
         /// </summary>
         internal class PositionData
@@ -90,6 +95,10 @@ namespace SYVILIA
         /// 読み出したパケットの数
         /// </summary>
         private int _CurrentPacketIndex= 0;
+        /// <summary>
+        /// 前回のチャンクで途中まで受信した行
+        /// </summary>
+        private string _pendingLogLine = string.Empty;
 
         /// <summary>
         /// 最大記録数
@@ -116,9 +125,12 @@ namespace SYVILIA
         {
             // A serial chunk can hold several lines, or only part of one. Splitting on both CR and
             // LF gives empty entries, which match no prefix and are ignored.
-            string strData = System.Text.Encoding.ASCII.GetString(logData, 0, logData.Length);
+            string strData = _pendingLogLine + System.Text.Encoding.ASCII.GetString(logData, 0, logData.Length);
+            string[] logLines = strData.Split(new char[] { '\r', '\n' });
+            // The last piece may be an unfinished line; it is held until the next chunk completes it.
+            _pendingLogLine = logLines[logLines.Length - 1];
 
-            foreach (string strLogData in strData.Split(new char[] { '\r', '\n' }))
+            foreach (string strLogData in logLines.Take(logLines.Length - 1))
             {
                 // After the first line fails its checksum, later data lines are ignored, but the
                 // completion line is still recognised. The failing line is kept for the export
@@ -167,6 +179,10 @@ namespace SYVILIA
                 {
                     return LogResult.End;
                 }
+            }
+            if (_pendingLogLine.StartsWith("$PMTK001,622,3*36"))
+            {
+                return LogResult.End;
             }
             return LogResult.Continue;
         }
@@ -415,7 +431,7 @@ namespace SYVILIA
                 if (_PositionList.Count > 0)
                 {
                     XmlDocument kmlData = new XmlDocument();
-                    XmlElement docElem = kmlData.CreateElement(@"kml");
+                    XmlElement docElem = kmlData.CreateElement(@"kml", _kmlNamespace);
                     docElem.SetAttribute("xmlns", "http://www.opengis.net/kml/2.2");
                     docElem.SetAttribute("xmlns:gx", "http://www.google.com/kml/ext/2.2");
                     docElem.SetAttribute("xmlns:atom", "http://www.w3.org/2005/Atom");
@@ -432,30 +448,30 @@ namespace SYVILIA
                     // elements, then all gx:coord elements, in matching order.
                     createXMLPositionData(kmlData, out whenList, out coordList, out placemarkList);
 
-                    XmlElement documentElem = kmlData.CreateElement(@"Document");
+                    XmlElement documentElem = kmlData.CreateElement(@"Document", _kmlNamespace);
                     docElem.AppendChild(documentElem);
-                    XmlElement openElem = kmlData.CreateElement(@"open");
+                    XmlElement openElem = kmlData.CreateElement(@"open", _kmlNamespace);
                     documentElem.AppendChild(openElem);
                     XmlNode openNode = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     openNode.Value = "true";
                     openElem.AppendChild(openNode);
 
-                    XmlElement trackFolderElem = kmlData.CreateElement(@"Folder");
+                    XmlElement trackFolderElem = kmlData.CreateElement(@"Folder", _kmlNamespace);
                     documentElem.AppendChild(trackFolderElem);
-                    XmlElement trackNameElem = kmlData.CreateElement(@"name");
+                    XmlElement trackNameElem = kmlData.CreateElement(@"name", _kmlNamespace);
                     trackFolderElem.AppendChild(trackNameElem);
                     XmlNode trackNameNode = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     trackNameNode.Value = "Track";
                     trackNameElem.AppendChild(trackNameNode);
 
-                    XmlElement placemarkElem = kmlData.CreateElement(@"Placemark");
+                    XmlElement placemarkElem = kmlData.CreateElement(@"Placemark", _kmlNamespace);
                     trackFolderElem.AppendChild(placemarkElem);
-                    XmlElement placemarkNameElem = kmlData.CreateElement(@"name");
+                    XmlElement placemarkNameElem = kmlData.CreateElement(@"name", _kmlNamespace);
                     placemarkElem.AppendChild(placemarkNameElem);
                     XmlNode placemarkNameNode = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     placemarkNameNode.Value = "Track";
                     placemarkNameElem.AppendChild(placemarkNameNode);
-                    XmlElement placemarkDescriptElem = kmlData.CreateElement(@"description");
+                    XmlElement placemarkDescriptElem = kmlData.CreateElement(@"description", _kmlNamespace);
                     placemarkElem.AppendChild(placemarkDescriptElem);
                     XmlNode placemarkDescriptText = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     placemarkDescriptText.Value = string.Format("Position 1 to Position {0}", _PositionList.Count);
@@ -473,22 +489,22 @@ namespace SYVILIA
                         gxTrackElem.AppendChild(coordElem);
                     }
                     //</gx:Track>
-                    XmlElement speedFolderElem = kmlData.CreateElement(@"Folder");
+                    XmlElement speedFolderElem = kmlData.CreateElement(@"Folder", _kmlNamespace);
                     trackFolderElem.AppendChild(speedFolderElem);
-                    XmlElement speedNameElem = kmlData.CreateElement(@"name");
+                    XmlElement speedNameElem = kmlData.CreateElement(@"name", _kmlNamespace);
                     speedFolderElem.AppendChild(speedNameElem);
                     XmlNode speedNameNode = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     speedNameNode.Value = "Speed [Km/h]";
                     speedNameElem.AppendChild(speedNameNode);
 
 
-                    XmlElement speedVisibilityElem = kmlData.CreateElement(@"visibility");
+                    XmlElement speedVisibilityElem = kmlData.CreateElement(@"visibility", _kmlNamespace);
                     speedFolderElem.AppendChild(speedVisibilityElem);
                     XmlNode speedVisibilityNode = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     speedVisibilityNode.Value = "false";
                     speedVisibilityElem.AppendChild(speedVisibilityNode);
 
-                    XmlElement speedOpenElem = kmlData.CreateElement(@"open");
+                    XmlElement speedOpenElem = kmlData.CreateElement(@"open", _kmlNamespace);
                     speedFolderElem.AppendChild(speedOpenElem);
                     XmlNode speedOpenNode = kmlData.CreateNode(XmlNodeType.Text, "", "");
                     speedOpenNode.Value = "false";
@@ -529,7 +545,7 @@ namespace SYVILIA
             int i = 1;
             foreach (PositionData package in _PositionList)
             {
-                XmlElement whenElem = xmlDoc.CreateElement(@"when");
+                XmlElement whenElem = xmlDoc.CreateElement(@"when", _kmlNamespace);
                 whenList.Add(whenElem);
                 XmlNode whenText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // LocusTime has UTC kind, so the literal 'Z' suffix matches the value.
@@ -545,30 +561,30 @@ namespace SYVILIA
                 coordText.Value = string.Format("{0:F7} {1:F7} {2:F1}", package.Longitude, package.Latitude, package.Height);
                 coordElem.AppendChild(coordText);
 
-                XmlElement placemarkElem = xmlDoc.CreateElement(@"Placemark");
+                XmlElement placemarkElem = xmlDoc.CreateElement(@"Placemark", _kmlNamespace);
                 placemarkList.Add(placemarkElem);
-                XmlElement placemarkNameElem = xmlDoc.CreateElement(@"name");
+                XmlElement placemarkNameElem = xmlDoc.CreateElement(@"name", _kmlNamespace);
                 placemarkElem.AppendChild(placemarkNameElem);
                 XmlNode placemarkNameNode = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 placemarkNameNode.Value = "Position " + i;
                 placemarkNameElem.AppendChild(placemarkNameNode);
 
-                XmlElement visibilityElem = xmlDoc.CreateElement(@"visibility");
+                XmlElement visibilityElem = xmlDoc.CreateElement(@"visibility", _kmlNamespace);
                 placemarkElem.AppendChild(visibilityElem);
                 XmlNode visibilityNode = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 visibilityNode.Value = "false";
                 visibilityElem.AppendChild(visibilityNode);
 
-                XmlElement placemarkDescriptElem = xmlDoc.CreateElement(@"description");
+                XmlElement placemarkDescriptElem = xmlDoc.CreateElement(@"description", _kmlNamespace);
                 placemarkElem.AppendChild(placemarkDescriptElem);
                 XmlNode placemarkDescriptText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // Speed is stored in m/s. ×3.6 converts to km/h, for example 10 m/s gives 36 km/h.
                 placemarkDescriptText.Value = string.Format("Speed : {0} Km/h", package.Speed * 3.6);
                 placemarkDescriptElem.AppendChild(placemarkDescriptText);
 
-                XmlElement pointElem = xmlDoc.CreateElement(@"Point");
+                XmlElement pointElem = xmlDoc.CreateElement(@"Point", _kmlNamespace);
                 placemarkElem.AppendChild(pointElem);
-                XmlElement coordinatesElem = xmlDoc.CreateElement(@"coordinates");
+                XmlElement coordinatesElem = xmlDoc.CreateElement(@"coordinates", _kmlNamespace);
                 pointElem.AppendChild(coordinatesElem);
                 XmlNode coordinatesText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 coordinatesText.Value = string.Format("{0:F7},{1:F7},{2:F1}", package.Longitude, package.Latitude, package.Height);
