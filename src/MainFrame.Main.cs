@@ -238,8 +238,11 @@ namespace SYVILIA
             var da = GALVORIO02Utility.GetDataManager();
             foreach (ToolStripMenuItem item in this.toolStripMenuItemModel.DropDownItems)
             {
-                item.Checked = true;
-                toolStripStatusLabelStartC.Text = item.Text;
+                item.Checked = ((int)item.Tag == (int)da.GetData(DataManager.DataManagerID.HeaderModelCode));
+                if (item.Checked)
+                {
+                    toolStripStatusLabelStartC.Text = item.Text;
+                }
             }
             // Exactly the destination items whose Tag equals CurrentDestination are checked, so
             // the menu follows the data manager.
