@@ -87,6 +87,8 @@ namespace SYVILIA
 
         Thread receiveThread;
 
+        string pendingData = "";
+
         internal SerialManager()
         {
         }
@@ -98,6 +100,8 @@ namespace SYVILIA
         /// </summary>
         internal bool Start()
         {
+            // A new session starts with no part-line left from an earlier one.
+            pendingData = "";
             try
             {
                 myPort = new SerialPort();
@@ -358,7 +362,7 @@ namespace SYVILIA
                 {
                     int ReceiveDatasize = myPort.BytesToRead;
 
-                    if (ReceiveDatasize > 0)
+                    if (ReceiveDatasize > 0 || pendingData.Contains("\r\n"))
                     {
                         int receivedSize = 0;
                         int readSize;
@@ -371,10 +375,17 @@ namespace SYVILIA
                             receivedSize = receivedSize + readSize;
                         }
 
-                        // The whole chunk currently buffered is decoded and classified as one
-                        // reply, so a reply split across two reads, or two replies arriving in one
-                        // read, are not separated here.
-                        string readStr = Encoding.ASCII.GetString(readdata);
+                        // Received bytes are collected until a complete CRLF-terminated line is
+                        // available, and one line is classified per pass.
+                        pendingData = pendingData + Encoding.ASCII.GetString(readdata);
+                        int lineEnd = pendingData.IndexOf("\r\n");
+                        if (lineEnd < 0)
+                        {
+                            continue;
+                        }
+                        string readStr = pendingData.Substring(0, lineEnd + 2);
+                        pendingData = pendingData.Substring(lineEnd + 2);
+                        readdata = Encoding.ASCII.GetBytes(readStr);
 
                         // Handshake markers are matched anywhere in the chunk and checked before
                         // the prefixed replies, so a chunk holding "#CMDOK\r\n" is reported as
@@ -477,7 +488,7 @@ namespace SYVILIA
                                 double firmVersion = 0.0;
                                 try
                                 {
-                                    firmVersion = Convert.ToDouble(strArray[1]);
+                                    firmVersion = Convert.ToDouble(strArray[1], System.Globalization.CultureInfo.InvariantCulture);
                                 }
                                 catch (FormatException)
                                 {

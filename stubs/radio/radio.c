@@ -12,7 +12,8 @@
    bytes 0-1 of the image (big-endian, in decimal), where the program's port list finds it. Then
    "READY <link>" is printed. SIGINT or SIGTERM ends the stand-in and removes the link.
 
-   Every frame is answered as src/SerialManager.cs expects it, one reply to a chunk. */
+   Every frame is answered as src/SerialManager.cs expects it. Each reply reaches the program in two
+   chunks, its first half and then the rest, as a serial line may hand it over. */
 #define _GNU_SOURCE
 #include <errno.h>
 #include <fcntl.h>
@@ -60,7 +61,7 @@ static unsigned char xor_sum(const char *s, size_t n)
     return sum;
 }
 
-/* Waits until the program has read all that was sent before, so that each reply reaches it as one
+/* Waits until the program has read all that was sent before, so that each piece reaches it as one
    chunk. poll() on the slave first moves what is still in the pty's buffers into its input queue,
    then tells whether anything there is unread. After 2 s the program has gone, and what it left
    unread is dropped. */
@@ -78,9 +79,8 @@ static void drain(void)
     tcflush(slave_fd, TCIFLUSH);
 }
 
-static void reply(const char *s)
+static void send_piece(const char *s, size_t len)
 {
-    size_t len = strlen(s);
     size_t done = 0;
 
     drain();
@@ -93,6 +93,14 @@ static void reply(const char *s)
         }
         done += w > 0 ? (size_t)w : 0;
     }
+}
+
+static void reply(const char *s)
+{
+    size_t len = strlen(s);
+
+    send_piece(s, len / 2);
+    send_piece(s + len / 2, len - len / 2);
 }
 
 /* Sends a '#' frame: its text up to and including the last tab, the XOR of that text as two
