@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -549,7 +550,7 @@ namespace SYVILIA
                 whenList.Add(whenElem);
                 XmlNode whenText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // LocusTime has UTC kind, so the literal 'Z' suffix matches the value.
-                whenText.Value = package.LocusTime.ToString("yyyy-MM-ddTHH:mm:ssZ");
+                whenText.Value = package.LocusTime.ToString("yyyy-MM-ddTHH:mm:ssZ", CultureInfo.InvariantCulture);
                 whenElem.AppendChild(whenText);
 
                 XmlElement coordElem = xmlDoc.CreateElement(@"gx:coord", "http://www.google.com/kml/ext/2.2");
@@ -558,7 +559,7 @@ namespace SYVILIA
                 XmlNode coordText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // KML puts longitude first. gx:coord separates values with spaces, while Point
                 // coordinates at line 519 use commas.
-                coordText.Value = string.Format("{0:F7} {1:F7} {2:F1}", package.Longitude, package.Latitude, package.Height);
+                coordText.Value = string.Format(CultureInfo.InvariantCulture, "{0:F7} {1:F7} {2:F1}", package.Longitude, package.Latitude, package.Height);
                 coordElem.AppendChild(coordText);
 
                 XmlElement placemarkElem = xmlDoc.CreateElement(@"Placemark", _kmlNamespace);
@@ -587,7 +588,7 @@ namespace SYVILIA
                 XmlElement coordinatesElem = xmlDoc.CreateElement(@"coordinates", _kmlNamespace);
                 pointElem.AppendChild(coordinatesElem);
                 XmlNode coordinatesText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
-                coordinatesText.Value = string.Format("{0:F7},{1:F7},{2:F1}", package.Longitude, package.Latitude, package.Height);
+                coordinatesText.Value = string.Format(CultureInfo.InvariantCulture, "{0:F7},{1:F7},{2:F1}", package.Longitude, package.Latitude, package.Height);
                 coordinatesElem.AppendChild(coordinatesText);
 
                 i++;
@@ -624,7 +625,7 @@ namespace SYVILIA
                     // This converts decimal degrees to NMEA degrees and minutes. For example, 35.5
                     // becomes "35" + "30.0000" = "3530.0000".
                     double min = (latAbs - ((int)latAbs)) * 60;
-                    string lat = ((int)latAbs).ToString() + min.ToString("00.0000");
+                    string lat = ((int)latAbs).ToString() + min.ToString("00.0000", CultureInfo.InvariantCulture);
                     double lonAbs;
                     string lonDir;
                     if (package.Longitude >= 0)
@@ -638,14 +639,14 @@ namespace SYVILIA
                         lonDir = "W";
                     }
                     min = (lonAbs - ((int)lonAbs)) * 60;
-                    string lon = ((int)lonAbs).ToString() + min.ToString("00.0000");
+                    string lon = ((int)lonAbs).ToString() + min.ToString("00.0000", CultureInfo.InvariantCulture);
                     // Converts m/s to knots, the unit used by RMC. For example, 10 m/s gives 19.4
                     // knots.
                     double speed = 1.94384449 * package.Speed;
-                    string speedStr = speed.ToString("F1");
-                    string head = package.Heading.ToString("F1");
+                    string speedStr = speed.ToString("F1", CultureInfo.InvariantCulture);
+                    string head = package.Heading.ToString("F1", CultureInfo.InvariantCulture);
                     string date = package.LocusTime.ToString("ddMMyy");
-                    string allt = package.Height.ToString("F1");
+                    string allt = package.Height.ToString("F1", CultureInfo.InvariantCulture);
                     // The fix quality is always written as 1, and satellite and precision fields
                     // are left empty.
                     string gga = string.Format("GPGGA,{0},{1},{2},{3},{4},1,,,{5},M,,,,",

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -12,8 +13,7 @@ using Xunit;
 namespace SYVILIA.Tests
 {
     /// <summary>
-    /// The GPS log page against the radio stand-in, clicked as a user clicks it (run with LANG=C:
-    /// the KML and NMEA numbers follow the current culture).
+    /// The GPS log page against the radio stand-in, clicked as a user clicks it.
     /// </summary>
     public class GPSLogTests
     {
@@ -27,27 +27,38 @@ namespace SYVILIA.Tests
         [Fact]
         public void DownloadSavesThePositionsAsKmlAndAsNmea()
         {
-            using (RadioStandIn radio = new RadioStandIn(Positions))
-            using (FormGPSLogData page = ShowPage())
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            // KML and NMEA numbers keep their dot where the decimal separator is a comma.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
             {
-                string kml = radio.File("log.kml");
-                string nmea = radio.File("log.txt");
+                using (RadioStandIn radio = new RadioStandIn(Positions))
+                using (FormGPSLogData page = ShowPage())
+                {
+                    string kml = radio.File("log.kml");
+                    string nmea = radio.File("log.txt");
 
-                Assert.Equal(new[] { GALVORIO02Resources.Dialog02_20 }, Click(page, "buttonGPSLogDataDownload", 1, kml, 1));
-                Assert.Equal(100, TestData.Field<ProgressBar>(page, "progressBarGPSLogData").Value);
-                Assert.Equal(new[] { GALVORIO02Resources.Dialog02_20 }, Click(page, "buttonGPSLogDataDownload", 1, nmea, 2));
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog02_20 }, Click(page, "buttonGPSLogDataDownload", 1, kml, 1));
+                    Assert.Equal(100, TestData.Field<ProgressBar>(page, "progressBarGPSLogData").Value);
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog02_20 }, Click(page, "buttonGPSLogDataDownload", 1, nmea, 2));
 
-                // The records hold IEEE singles, so the program gives back each value as a float.
-                string[][] fields = Positions.Select(p => p.Split(',')).ToArray();
-                XElement[] track = XDocument.Load(kml).Descendants().Where(e => e.Parent != null && e.Parent.Name.LocalName == "Track").ToArray();
-                Assert.Equal(fields.Select(f => f[0]), track.Where(e => e.Name.LocalName == "when").Select(e => e.Value));
-                Assert.Equal(fields.Select(f => string.Format("{0:F7} {1:F7} {2:F1}", (double)(float)double.Parse(f[3]), (double)(float)double.Parse(f[2]), int.Parse(f[4]))),
-                    track.Where(e => e.Name.LocalName == "coord").Select(e => e.Value));
+                    // The records hold IEEE singles, so the program gives back each value as a float.
+                    string[][] fields = Positions.Select(p => p.Split(',')).ToArray();
+                    XElement[] track = XDocument.Load(kml).Descendants().Where(e => e.Parent != null && e.Parent.Name.LocalName == "Track").ToArray();
+                    Assert.Equal(fields.Select(f => f[0]), track.Where(e => e.Name.LocalName == "when").Select(e => e.Value));
+                    Assert.Equal(fields.Select(f => string.Format(CultureInfo.InvariantCulture, "{0:F7} {1:F7} {2:F1}",
+                        (double)(float)double.Parse(f[3], CultureInfo.InvariantCulture), (double)(float)double.Parse(f[2], CultureInfo.InvariantCulture), int.Parse(f[4]))),
+                        track.Where(e => e.Name.LocalName == "coord").Select(e => e.Value));
 
-                string[] sentences = File.ReadAllLines(nmea);
-                Assert.Equal(new[] { "$GPGGA,221320.000", "$GPRMC,221320.000", "$GPGGA,221330.000", "$GPRMC,221330.000", "$GPGGA,221340.000", "$GPRMC,221340.000" },
-                    sentences.Select(s => string.Join(",", s.Split(',').Take(2))));
-                Assert.StartsWith("$GPGGA,221320.000,3530.0000,N,13945.0000,E,1,,,12.0,M,,,,*", sentences[0]);
+                    string[] sentences = File.ReadAllLines(nmea);
+                    Assert.Equal(new[] { "$GPGGA,221320.000", "$GPRMC,221320.000", "$GPGGA,221330.000", "$GPRMC,221330.000", "$GPGGA,221340.000", "$GPRMC,221340.000" },
+                        sentences.Select(s => string.Join(",", s.Split(',').Take(2))));
+                    Assert.StartsWith("$GPGGA,221320.000,3530.0000,N,13945.0000,E,1,,,12.0,M,,,,*", sentences[0]);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
