@@ -368,7 +368,7 @@ namespace SYVILIA
                     {
                         // If the last-used channel is among the deleted ones, it is replaced, so
                         // it never points at a removed EXP channel.
-                        dataManager.SetData(DataManager.DataManagerID.LastChannel, (int)32);
+                        dataManager.SetData(DataManager.DataManagerID.LastChannel, 32);
                         break;
                     }
                 }
@@ -385,7 +385,7 @@ namespace SYVILIA
                 {
                     if (marineEXPChannel == (requestIndex + 1))
                     {
-                        dataManager.SetData(DataManager.DataManagerID.marineEXPChannel, (int)32);
+                        dataManager.SetData(DataManager.DataManagerID.marineEXPChannel, 32);
                         break;
                     }
                 }

@@ -132,7 +132,7 @@ namespace SYVILIA
                 }
                 // The model list holds only 870; the Sort and Reverse calls keep it in descending
                 // order.
-                modelList.Add(870);
+                modelList.Add(GALVORIO02Utility.Model870);
                 modelList.Sort();
                 modelList.Reverse();
                 GALVORIO02Utility.ModelList = modelList;

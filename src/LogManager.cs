@@ -433,7 +433,7 @@ namespace SYVILIA
                 {
                     XmlDocument kmlData = new XmlDocument();
                     XmlElement docElem = kmlData.CreateElement(@"kml", _kmlNamespace);
-                    docElem.SetAttribute("xmlns", "http://www.opengis.net/kml/2.2");
+                    docElem.SetAttribute("xmlns", _kmlNamespace);
                     docElem.SetAttribute("xmlns:gx", "http://www.google.com/kml/ext/2.2");
                     docElem.SetAttribute("xmlns:atom", "http://www.w3.org/2005/Atom");
                     docElem.SetAttribute("xmlns:xal", "urn:oasis:names:tc:ciq:xsdschema:xAL:2.0");
@@ -558,7 +558,7 @@ namespace SYVILIA
 
                 XmlNode coordText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // KML puts longitude first. gx:coord separates values with spaces, while Point
-                // coordinates at line 519 use commas.
+                // coordinates below use commas.
                 coordText.Value = string.Format(CultureInfo.InvariantCulture, "{0:F7} {1:F7} {2:F1}", package.Longitude, package.Latitude, package.Height);
                 coordElem.AppendChild(coordText);
 
