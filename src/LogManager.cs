@@ -96,10 +96,6 @@ namespace SYVILIA
         /// 読み出したパケットの数
         /// </summary>
         private int _CurrentPacketIndex= 0;
-        /// <summary>
-        /// 前回のチャンクで途中まで受信した行
-        /// </summary>
-        private string _pendingLogLine = string.Empty;
 
         /// <summary>
         /// 最大記録数
@@ -124,14 +120,12 @@ namespace SYVILIA
         /// <returns></returns>
         internal LogResult Add(byte[] logData)
         {
-            // A serial chunk can hold several lines, or only part of one. Splitting on both CR and
-            // LF gives empty entries, which match no prefix and are ignored.
-            string strData = _pendingLogLine + System.Text.Encoding.ASCII.GetString(logData, 0, logData.Length);
-            string[] logLines = strData.Split(new char[] { '\r', '\n' });
-            // The last piece may be an unfinished line; it is held until the next chunk completes it.
-            _pendingLogLine = logLines[logLines.Length - 1];
+            // SerialManager gathers the serial chunks and hands over one whole CRLF-terminated line
+            // at a time. Splitting on both CR and LF gives empty entries, which match no prefix and
+            // are ignored.
+            string strData = System.Text.Encoding.ASCII.GetString(logData, 0, logData.Length);
 
-            foreach (string strLogData in logLines.Take(logLines.Length - 1))
+            foreach (string strLogData in strData.Split(new char[] { '\r', '\n' }))
             {
                 // After the first line fails its checksum, later data lines are ignored, but the
                 // completion line is still recognised. The failing line is kept for the export
@@ -180,10 +174,6 @@ namespace SYVILIA
                 {
                     return LogResult.End;
                 }
-            }
-            if (_pendingLogLine.StartsWith("$PMTK001,622,3*36"))
-            {
-                return LogResult.End;
             }
             return LogResult.Continue;
         }
