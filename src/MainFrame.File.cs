@@ -177,6 +177,10 @@ namespace SYVILIA
             if (manager.CheckMemory(out dataSum))
             {
                 byte[] data = createSaveData();
+                if (data == null)
+                {
+                    return false;
+                }
                 System.IO.FileStream writeFile = null;
                 // FileMode.Create replaces an existing file.
                 writeFile = new System.IO.FileStream(_FilePath, System.IO.FileMode.Create);
@@ -225,6 +229,11 @@ namespace SYVILIA
                 if (manager.CheckMemory(out dataSum))
                 {
                     byte[] data = createSaveData();
+                    if (data == null)
+                    {
+                        saveDialog.Dispose();
+                        return;
+                    }
                     System.IO.FileStream writeFile = null;
                     writeFile = new System.IO.FileStream(saveDialog.FileName, System.IO.FileMode.Create);
                     writeFile.Write(data, 0, data.Length);

@@ -197,6 +197,29 @@ namespace SYVILIA.Tests
         }
 
         [Fact]
+        public void SaveAndSaveAsWithoutTheDestinationsImageShowTheErrorAndWriteNothing()
+        {
+            string path = TestFile("noimage.dat");
+            string image = TestData.ProgramFile("USA_0366.ini");
+            using (MainFrame frame = ShowMainFrame(GALVORIO02Utility.StartupMode.SYVILIA, "USA"))
+            {
+                File.Move(image, image + ".away");
+                try
+                {
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog00_05 }, Answering(() => Click(frame, "toolStripMenuItemSaveAs_Click"), path, DialogResult.OK));
+                    Assert.Equal(GALVORIO02Utility.CaptionStart, frame.Text);
+                    typeof(MainFrame).GetField("_FilePath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frame, path);
+                    Assert.Equal(new[] { GALVORIO02Resources.Dialog00_05 }, Answering(() => Click(frame, "toolStripMenuItemSave_Click"), DialogResult.OK));
+                    Assert.False(File.Exists(path));
+                }
+                finally
+                {
+                    File.Move(image + ".away", image);
+                }
+            }
+        }
+
+        [Fact]
         public void PrintOptionIsStoredAsAnIntAndReadBack()
         {
             TestData.UseShippedData(GALVORIO02Utility.StartupMode.SYVILIA);
