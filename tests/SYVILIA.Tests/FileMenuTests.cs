@@ -13,19 +13,21 @@ namespace SYVILIA.Tests
         /// <summary>
         /// Runs a command of a form and answers the modal dialogs it shows, in order: a DialogResult
         /// closes a message box (or any dialog) with that result, a string is typed into a file
-        /// dialog and confirmed, an Action&lt;Form&gt; does what it says. Returns the texts of the
-        /// message boxes; a dialog left without an answer is cancelled and listed by its type.
+        /// dialog and confirmed, an Action&lt;Form&gt; does what it says and leaves the dialog to it
+        /// once the answers run out (Mono's file dialog lets a tick through as it closes). Returns
+        /// the texts of the message boxes; a dialog left without an answer is cancelled and listed by its type.
         /// Mono's dialogs are managed forms, so the answers reach them through their fields.
         /// </summary>
         private static List<string> Answering(Action command, params object[] answers)
         {
             var shown = new List<string>();
             var queue = new Queue<object>(answers);
+            var acting = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null)
+                if (dialog == null || queue.Count == 0 && acting.Contains(dialog))
                 {
                     return;
                 }
@@ -38,6 +40,7 @@ namespace SYVILIA.Tests
                 }
                 if (answer is Action<Form>)
                 {
+                    acting.Add(dialog);
                     ((Action<Form>)answer)(dialog);
                 }
                 else if (answer is string && owner != null)
