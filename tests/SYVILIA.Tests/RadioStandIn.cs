@@ -43,7 +43,8 @@ namespace SYVILIA.Tests
 
         public void Dispose()
         {
-            _process.Kill();
+            // Not Process.Kill, which throws when Mono takes the stand-in for gone (seen under load).
+            Signal("KILL");
             _process.WaitForExit();
             Directory.Delete(_folder, true);
             GALVORIO02Utility.Timeout = _timeout;
