@@ -43,7 +43,7 @@ namespace SYVILIA.Tests
 
         public void Dispose()
         {
-            // Not Process.Kill, which throws when Mono takes the stand-in for gone (seen under load).
+            // Not Process.Kill, which once threw "the process has exited" here under load.
             Signal("KILL");
             _process.WaitForExit();
             Directory.Delete(_folder, true);
